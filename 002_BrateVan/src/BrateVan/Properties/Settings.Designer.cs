@@ -14,13 +14,16 @@ namespace BrateVan.Properties {
             }
         }
         
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=server;Initial Catalog=db;Persist Security Info=True;User ID=user;P" +
             "assword=PWD;Connection Timeout= 9999; Min Pool Size=5; Max Pool Size=80;")]
         public string DorleLorConnectionString {
             get {
                 return ((string)(this["DorleLorConnectionString"]));
+            }
+            set {
+                this["DorleLorConnectionString"] = value;
             }
         }
 
