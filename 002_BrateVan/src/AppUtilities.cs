@@ -88,7 +88,7 @@ internal sealed partial class AppUtilities {
         try {
 
             strURL = strReferer.Substring(strReferer.IndexOf(@"://") + 1);
-            string[] addresses = DnsNative.ev(strURL);
+            string[] addresses = DnsNative.GetMxRecords(strURL);
 
             foreach (string address in addresses) {
 

@@ -650,7 +650,7 @@ public sealed class InboundSettingsForm : Form
         // 
         // logoPictureBox
         // 
-        this.logoPictureBox.Image = ImageResources.azn();
+        this.logoPictureBox.Image = ImageResources.GetBannerLogoImage();
         this.logoPictureBox.Location = new System.Drawing.Point(5, 6);
         this.logoPictureBox.Margin = new Padding(4, 4, 4, 4);
         this.logoPictureBox.Name = StringTable.cfl(-1023132095);
@@ -677,7 +677,7 @@ public sealed class InboundSettingsForm : Form
         this.wizard.Controls.Add(this.optionsPage);
         this.wizard.Controls.Add(this.sendingPage);
         this.wizard.Dock = DockStyle.Bottom;
-        this.wizard.HeaderImage = ImageResources.azb();
+        this.wizard.HeaderImage = ImageResources.GetWizardHeaderImage();
         this.wizard.HeaderTitleFont = new System.Drawing.Font(StringTable.cfl(-1023141072), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.wizard.Location = new System.Drawing.Point(0, 96);
         this.wizard.Margin = new Padding(4, 4, 4, 4);
@@ -689,7 +689,7 @@ public sealed class InboundSettingsForm : Form
             this.postingPage});
         this.wizard.Size = new System.Drawing.Size(757, 610);
         this.wizard.TabIndex = 0;
-        this.wizard.WelcomeImage = ImageResources.bar();
+        this.wizard.WelcomeImage = ImageResources.GetWizardWelcomeImage();
         this.wizard.WelcomeTitleFont = new System.Drawing.Font(StringTable.cfl(-1023141072), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.wizard.Finish += new System.EventHandler(this.wizard_Finish);
         this.wizard.AfterSwitchPages += new Wizard.AfterSwitchPagesEventHandler(this.wizard_AfterSwitchPages);

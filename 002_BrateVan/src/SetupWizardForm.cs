@@ -291,7 +291,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
         try
         {
-            string[] arrDNSServers = DnsNative.ev(StringTable.cfl(-1023125860));
+            string[] arrDNSServers = DnsNative.GetMxRecords(StringTable.cfl(-1023125860));
 
             if (arrDNSServers.Length > 0){
                 lblStep2Details.Text = StringTable.cfl(-1023010706);
@@ -390,7 +390,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         {
             //check SMTP server availability
 
-            string[] arrDNSServers = DnsNative.ev(StringTable.cfl(-1023125860));
+            string[] arrDNSServers = DnsNative.GetMxRecords(StringTable.cfl(-1023125860));
 
             for (int intA = 0; intA < arrDNSServers.Length; intA++)
             {
@@ -1156,7 +1156,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // pctHeaderLogo
         // 
-        this.pctHeaderLogo.Image = ImageResources.azn();
+        this.pctHeaderLogo.Image = ImageResources.GetBannerLogoImage();
         this.pctHeaderLogo.Location = new System.Drawing.Point(4, 5);
         this.pctHeaderLogo.Name = StringTable.cfl(-1023132095);
         this.pctHeaderLogo.Size = new System.Drawing.Size(342, 57);
@@ -1190,7 +1190,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         this.wzmain.Controls.Add(this.wpstep2);
         this.wzmain.Controls.Add(this.wpIntro);
         this.wzmain.Dock = System.Windows.Forms.DockStyle.Bottom;
-        this.wzmain.HeaderImage = ImageResources.azb();
+        this.wzmain.HeaderImage = ImageResources.GetWizardHeaderImage();
         this.wzmain.Location = new System.Drawing.Point(0, 66);
         this.wzmain.Name = StringTable.cfl(-1023014711);
         this.wzmain.Pages.AddRange(new CristiPotlog.Controls.WizardPage[] {
@@ -1202,7 +1202,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         this.wpstep6});
         this.wzmain.Size = new System.Drawing.Size(673, 476);
         this.wzmain.TabIndex = 0;
-        this.wzmain.WelcomeImage = ImageResources.bar();
+        this.wzmain.WelcomeImage = ImageResources.GetWizardWelcomeImage();
         this.wzmain.WelcomeTitleFont = new System.Drawing.Font(StringTable.cfl(-1023014729), 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.wzmain.BeforeSwitchPages += new CristiPotlog.Controls.Wizard.BeforeSwitchPagesEventHandler(this.wzmain_BeforeSwitchPages);
         this.wzmain.AfterSwitchPages += new CristiPotlog.Controls.Wizard.AfterSwitchPagesEventHandler(this.wzmain_AfterSwitchPages);
