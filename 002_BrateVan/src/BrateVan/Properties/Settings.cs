@@ -69,53 +69,8 @@ namespace BrateVan.Properties {
         };
     }
 
-    internal sealed class SettingsKeyDescriptionProvider : TypeDescriptionProvider {
-        public SettingsKeyDescriptionProvider() : base(TypeDescriptor.GetProvider(typeof(ApplicationSettingsBase))) {
-        }
-
-        public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance) {
-            return new KeyedDescriptor(base.GetTypeDescriptor(objectType, instance));
-        }
-
-        private sealed class KeyedDescriptor : CustomTypeDescriptor {
-            public KeyedDescriptor(ICustomTypeDescriptor parent) : base(parent) {
-            }
-
-            public override PropertyDescriptorCollection GetProperties() {
-                return GetProperties(null);
-            }
-
-            public override PropertyDescriptorCollection GetProperties(Attribute[] attributes) {
-                PropertyDescriptorCollection properties = base.GetProperties(attributes);
-                List<PropertyDescriptor> all = new List<PropertyDescriptor>();
-                foreach (PropertyDescriptor property in properties) {
-                    all.Add(property);
-                }
-                foreach (KeyValuePair<string, string> key in Settings.BindingKeys) {
-                    PropertyDescriptor named = properties.Find(key.Value, false);
-                    if (named != null) {
-                        all.Add(new KeyedProperty(key.Key, named));
-                    }
-                }
-                return new PropertyDescriptorCollection(all.ToArray());
-            }
-        }
-
-        private sealed class KeyedProperty : PropertyDescriptor {
-            private readonly PropertyDescriptor named;
-
-            public KeyedProperty(string key, PropertyDescriptor named) : base(key, null) {
-                this.named = named;
-            }
-
-            public override Type ComponentType { get { return named.ComponentType; } }
-            public override bool IsReadOnly { get { return named.IsReadOnly; } }
-            public override Type PropertyType { get { return named.PropertyType; } }
-            public override bool CanResetValue(object component) { return named.CanResetValue(component); }
-            public override object GetValue(object component) { return named.GetValue(component); }
-            public override void ResetValue(object component) { named.ResetValue(component); }
-            public override void SetValue(object component, object value) { named.SetValue(component, value); }
-            public override bool ShouldSerializeValue(object component) { return named.ShouldSerializeValue(component); }
+    internal sealed class SettingsKeyDescriptionProvider : KeyedDescriptionProvider {
+        public SettingsKeyDescriptionProvider() : base(TypeDescriptor.GetProvider(typeof(ApplicationSettingsBase)), Settings.BindingKeys) {
         }
     }
 }
