@@ -1100,7 +1100,7 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
             if (eDT.RowCount() > 0)
             {
                 int iTemplateRecordID = m_ListRecordID;
-                FilterEditDialog dlgFilterEdit = new FilterEditDialog(eDT.GetRow(0), iTemplateRecordID);
+                FilterEditorDialog dlgFilterEdit = new FilterEditorDialog(eDT.GetRow(0), iTemplateRecordID);
                 dlgFilterEdit.FilterTextBox.Text = txtFilter.Text;
                 if (dlgFilterEdit.ShowDialog() == DialogResult.OK)
                 {

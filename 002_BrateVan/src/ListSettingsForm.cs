@@ -1765,20 +1765,20 @@ public sealed class ListSettingsForm : System.Windows.Forms.Form
     {
         using (ListEditForm codeViewDialog = new ListEditForm())
         {
-            codeViewDialog.itemList.IsPreviewMode = false;
-            codeViewDialog.itemList.PlainText = this.m_rListData.ContactInfoText;
-            codeViewDialog.itemList.BodyText = this.m_rListData.ContactInfoHtml;
-            codeViewDialog.itemList.m_QueryListID = System.Convert.ToInt32(this.m_rListData.RecordID);
-            codeViewDialog.itemList.m_tempTbl = this.m_TempTable;
-            codeViewDialog.itemList.m_TEMPColl = this.m_TempColl;
-            codeViewDialog.itemList.m_SelectedRowData = this.m_rListData;
-            codeViewDialog.itemList.m_IsAnewsLetter = false;
-            codeViewDialog.itemList.m_DefaultEmail = this.m_rListData.DefaultReplyToEmailAddress;
+            codeViewDialog.itemList.SetOptionsVisible(false);
+            codeViewDialog.itemList.SetTextBody(this.m_rListData.ContactInfoText);
+            codeViewDialog.itemList.LoadBodyXml(this.m_rListData.ContactInfoHtml);
+            codeViewDialog.itemList.SetCampaignId(System.Convert.ToInt32(this.m_rListData.RecordID));
+            codeViewDialog.itemList.SetRecipientTable(this.m_TempTable);
+            codeViewDialog.itemList.SetSourceColumns(this.m_TempColl);
+            codeViewDialog.itemList.SetSelectedList(this.m_rListData);
+            codeViewDialog.itemList.SetContactItemEnabled(false);
+            codeViewDialog.itemList.SetReplyTo(this.m_rListData.DefaultReplyToEmailAddress);
             codeViewDialog.Text = string.Format("Create HTML Page Source Code - Contact Info Email Format - List Name {0}", this.m_rListData.ListName);
             if (codeViewDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                this.m_rListData.ContactInfoHtml = codeViewDialog.itemList.BodyText;
-                this.m_rListData.ContactInfoText = codeViewDialog.itemList.GetPlainText;
+                this.m_rListData.ContactInfoHtml = codeViewDialog.itemList.GetBodyXml();
+                this.m_rListData.ContactInfoText = codeViewDialog.itemList.GetTextBody();
                 this.m_rListData.EndEdit();
                 // The contact info edit is written to the database at once, independent of whether
                 // this settings dialog is later saved or cancelled.

@@ -52,9 +52,9 @@ public sealed partial class MainForm : Form
 		OleDbCommand oleCommand = new OleDbCommand();
 		pendingCount = 0;
 		bool useDomainSmtp = dataSet.GetEmailLookup().GetRow(0).mailsendmode == StringTable.Get(-1023121112);
-		if ( notifyIcon.Visible)
+		if ( notifyIcon1.Visible)
 		{
-			notifyIcon.ShowBalloonTip( BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.Get(-1023045462), string.Format( StringTable.Get(-1023045497), task.TaskType, task.TaskName), ToolTipIcon.Info);
+			notifyIcon1.ShowBalloonTip( BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.Get(-1023045462), string.Format( StringTable.Get(-1023045497), task.TaskType, task.TaskName), ToolTipIcon.Info);
 		}
 		try
 		{
@@ -1632,7 +1632,7 @@ public sealed partial class MainForm : Form
 								if ( useDomainSmtp)
 								{
 									smtp.Host = AppUtilities.GetFirstQueryValue( task.EmailtoSendNotificationto);
-									smtp.ConfiguredHost( dataSet.GetEmailLookup().GetRow(0).localhostname);
+									smtp.ConfiguredHost = dataSet.GetEmailLookup().GetRow(0).localhostname;
 								}
 								else
 								{
@@ -1756,9 +1756,9 @@ public sealed partial class MainForm : Form
 			sqlConnection.Dispose();
 			sqlCommand.Dispose();
 			Interlocked.Decrement( ref runningTaskCount);
-			if ( notifyIcon.Visible)
+			if ( notifyIcon1.Visible)
 			{
-				notifyIcon.ShowBalloonTip( BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.Get(-1023045462), string.Format( StringTable.Get(-1023046227), task.TaskType, task.TaskName), ToolTipIcon.Info);
+				notifyIcon1.ShowBalloonTip( BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.Get(-1023045462), string.Format( StringTable.Get(-1023046227), task.TaskType, task.TaskName), ToolTipIcon.Info);
 			}
 		}
 	}

@@ -74,9 +74,9 @@ public sealed partial class MainForm : Form
             araw10.Dispose();
         }
 
-        if (any.Visible)
+        if (notifyIcon1.Visible)
         {
-            any.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, "Task Information", String.Format("Processing {0} Task {1}, standby...", scheduledTasksRow.TaskType, scheduledTasksRow.TaskName), ToolTipIcon.Info);
+            notifyIcon1.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, "Task Information", String.Format("Processing {0} Task {1}, standby...", scheduledTasksRow.TaskType, scheduledTasksRow.TaskName), ToolTipIcon.Info);
         }
 
         try
@@ -639,9 +639,9 @@ public sealed partial class MainForm : Form
                     MessageBox.Show(String.Format("{0} Landmark Analytics Records successfully updated.", lsaNumberSuccessfullyUpdated));
                 }
             }
-            if (any.Visible)
+            if (notifyIcon1.Visible)
             {
-                any.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, "Task Information", String.Format("Completed Processing {0} Task {1}", scheduledTasksRow.TaskType, scheduledTasksRow.TaskName), ToolTipIcon.Info);
+                notifyIcon1.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, "Task Information", String.Format("Completed Processing {0} Task {1}", scheduledTasksRow.TaskType, scheduledTasksRow.TaskName), ToolTipIcon.Info);
             }
         }
     }

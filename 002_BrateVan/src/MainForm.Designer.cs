@@ -450,7 +450,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.homeNavTree.SelectedImageIndex = 0;
         this.homeNavTree.Size = new System.Drawing.Size(207, 265);
         this.homeNavTree.TabIndex = 0;
-        this.homeNavTree.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnHomeNavNodeMouseClick);
+        this.homeNavTree.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnHomeNodeClick);
         // 
         // imageList1
         // 
@@ -538,7 +538,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.composeNavTree.SelectedImageIndex = 0;
         this.composeNavTree.Size = new System.Drawing.Size(207, 289);
         this.composeNavTree.TabIndex = 1;
-        this.composeNavTree.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnComposeNavNodeMouseClick);
+        this.composeNavTree.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnComposeNodeClick);
         // 
         // Options_TreeView
         // 
@@ -587,7 +587,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.tasksNavTree.SelectedImageIndex = 0;
         this.tasksNavTree.Size = new System.Drawing.Size(207, 289);
         this.tasksNavTree.TabIndex = 1;
-        this.tasksNavTree.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnTasksNavNodeMouseClick);
+        this.tasksNavTree.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnTasksNodeClick);
         // 
         // aboutBrowser
         // 
@@ -625,7 +625,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.Batches_DataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.Batches_DataGridView.Size = new System.Drawing.Size(565, 458);
         this.Batches_DataGridView.TabIndex = 0;
-        this.Batches_DataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnMailGridCellDoubleClick);
+        this.Batches_DataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnListGridCellDoubleClick);
         this.Batches_DataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.OnMailGridDataError);
         // 
         // ID
@@ -664,7 +664,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.viewToolStripMenuItem});
         this.contextMenuStripBatches.Name = StringTable.Get(-1023144050);
         this.contextMenuStripBatches.Size = new System.Drawing.Size(218, 92);
-        this.contextMenuStripBatches.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.OnMailContextMenuItemClick);
+        this.contextMenuStripBatches.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.OnListMenuItemClick);
         // 
         // editMenuItem2
         // 
@@ -1086,7 +1086,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.navigationPane.TitlePanel.Style.MarginLeft = 4;
         this.navigationPane.TitlePanel.TabIndex = 0;
         this.navigationPane.TitlePanel.Text = StringTable.Get(-1023038710);
-        this.navigationPane.ItemClick += new System.EventHandler(this.OnNavigationPaneItemClick);
+        this.navigationPane.ItemClick += new System.EventHandler(this.OnNavButtonClick);
         // 
         // homeNavPanel
         // 
@@ -1454,7 +1454,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.mainTabControl.Tabs.Add(this.composeTab);
         this.mainTabControl.Tabs.Add(this.settingsTab);
         this.mainTabControl.Tabs.Add(this.helpTab);
-        this.mainTabControl.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.OnMainTabChanged);
+        this.mainTabControl.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.OnTabChanged);
         // 
         // HomeTabControlPanel
         // 
@@ -2809,7 +2809,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         // 
         this.dynamicHelp.SetHelpTopic(this.refreshTimer, null);
         this.refreshTimer.Interval = 3000;
-        this.refreshTimer.Tick += new System.EventHandler(this.OnRefreshTimerTick);
+        this.refreshTimer.Tick += new System.EventHandler(this.OnSchedulerTimerTick);
         // 
         // notifyIcon1
         // 

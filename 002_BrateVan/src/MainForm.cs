@@ -1,6 +1,4 @@
 public sealed partial class MainForm : System.Windows.Forms.Form {
-    private System.Windows.Forms.NotifyIcon trayIcon;
-    private System.Windows.Forms.TreeView reportsNavTree;
     private void OnExitClick(object sender, System.EventArgs e) {
         this.Close();
     }
@@ -36,7 +34,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         this.homeNavTree.SelectedNode = this.homeNavTree.Nodes[StringTable.cfl(-1023036473)];
         this.tasksNavTree.SelectedNode = this.tasksNavTree.Nodes[0];
         this.composeNavTree.SelectedNode = this.composeNavTree.Nodes[0];
-        this.reportsNavTree.SelectedNode = this.reportsNavTree.Nodes[0];
+        this.Options_TreeView.SelectedNode = this.Options_TreeView.Nodes[0];
         this.settingsNavTree.SelectedNode = this.settingsNavTree.Nodes[0];
         this.helpNavTree.SelectedNode = this.helpNavTree.Nodes[0];
         this.ResetRunningTasks();
@@ -335,8 +333,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand();
         MainForm.pendingCount = 0;
         bool useDirectSend = this.dataSet.dec().cjd(0).mailsendmode == StringTable.cfl(-1023121112);
-        if (this.trayIcon.Visible) {
-            this.trayIcon.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.cfl(-1023045462), string.Format(StringTable.cfl(-1023045497), taskRow.TaskType, taskRow.TaskName), System.Windows.Forms.ToolTipIcon.Info);
+        if (this.notifyIcon1.Visible) {
+            this.notifyIcon1.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.cfl(-1023045462), string.Format(StringTable.cfl(-1023045497), taskRow.TaskType, taskRow.TaskName), System.Windows.Forms.ToolTipIcon.Info);
         }
         try {
             BrateVan.DorleLorDataSet.ListsRow listRow = null;
@@ -451,7 +449,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                     DomainSmtpClient smtpClient = new DomainSmtpClient();
                     if (useDirectSend) {
                         smtpClient.Host = AppUtilities.GetFirstQueryValue(taskRow.EmailtoSendNotificationto);
-                        smtpClient.ConfiguredHost(this.dataSet.dec().cjd(0).localhostname);
+                        smtpClient.ConfiguredHost = this.dataSet.dec().cjd(0).localhostname;
                     } else {
                         smtpClient.Host = smtpServer;
                     }
@@ -550,8 +548,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             sqlConnection.Dispose();
             sqlCommand.Dispose();
             System.Threading.Interlocked.Decrement(ref MainForm.runningTaskCount);
-            if (this.trayIcon.Visible) {
-                this.trayIcon.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.cfl(-1023045462), string.Format(StringTable.cfl(-1023046227), taskRow.TaskType, taskRow.TaskName), System.Windows.Forms.ToolTipIcon.Info);
+            if (this.notifyIcon1.Visible) {
+                this.notifyIcon1.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.cfl(-1023045462), string.Format(StringTable.cfl(-1023046227), taskRow.TaskType, taskRow.TaskName), System.Windows.Forms.ToolTipIcon.Info);
             }
         }
     }

@@ -56,6 +56,8 @@ namespace EASendMail
         public MailAddress From { get; set; }
         public MailAddress ReplyTo { get; set; }
         public List<MailAddress> To { get; } = new List<MailAddress>();
+        public List<MailAddress> Bcc { get; } = new List<MailAddress>();
+        public MailAddress ReturnPath { get; set; }
         public string Subject { get; set; } = string.Empty;
         public string TextBody { get; set; } = string.Empty;
         public string HtmlBody { get; set; } = string.Empty;
@@ -98,6 +100,14 @@ namespace EASendMail
                 foreach (MailAddress to in mail.To)
                 {
                     message.To.Add(to.Value);
+                }
+                foreach (MailAddress bcc in mail.Bcc)
+                {
+                    message.Bcc.Add(bcc.Value);
+                }
+                if (mail.ReturnPath != null)
+                {
+                    message.Sender = mail.ReturnPath.Value;
                 }
                 if (mail.ReplyTo != null)
                 {

@@ -1282,7 +1282,7 @@ namespace BrateVan
                 if (un1.GetRowCount() > 0)
 				{
 					int num1 = Convert.ToInt32(campaignComboBox.SelectedValue.ToString());
-					SqlFilterDialog an = new SqlFilterDialog(un1.GetListsColumn01(0), num1);
+					FilterEditorDialog an = new FilterEditorDialog(un1.GetListsColumn01(0), num1);
 					an.FilterTextBox.Text = filterTextBox.Text;
 					if (an.ShowDialog() == DialogResult.OK)
 					{

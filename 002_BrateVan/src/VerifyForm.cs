@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+public sealed partial class VerifyForm : Form {
+    /// <summary>
+    /// Edits one value in DataTextBox; OK accepts it.
+    /// </summary>
+    public VerifyForm() {
+        InitializeComponent();
+    }
+}
