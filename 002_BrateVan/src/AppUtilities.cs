@@ -431,8 +431,8 @@ internal sealed partial class AppUtilities {
 
         if (matches.Count > 0) {
             using (CampaignCreator creator = new CampaignCreator()) {
-                DorleLorDataSet.ListsDataTable lists = creator.__n74a0630074224ae3d88fd37c((decimal)campaignId);
-                var row = lists.GetListsColumn01(0);
+                DorleLorDataSet.ListsDataTable lists = creator.GetDataByAmount((decimal)campaignId);
+                var row = lists.GetRow(0);
                 strLeavingBody = row.DefaultBodyTextMembersLeaving;
                 strJoiningBody = row.DefaultBodyTextMembersJoining;
                 strVerifyingBody = row.DefaultBodyTextMembersVerifying;
@@ -576,7 +576,7 @@ internal sealed partial class AppUtilities {
             DorleLorDataSet.EmailLookupDataTable dt = taConfigSettings.GetData();
 
             DorleLorDataSet.ConfigSettingsRow rowConfigSettings;
-            if (dt.Rows.Count > 0) rowConfigSettings = dt.cjd(0);
+            if (dt.Rows.Count > 0) rowConfigSettings = dt.GetRow(0);
             else rowConfigSettings = (DorleLorDataSet.ConfigSettingsRow)dt.NewRow();
 
 
@@ -658,7 +658,7 @@ internal sealed partial class AppUtilities {
             if (dt.Rows.Count > 0) {
 
                 // an empty machine id means the registration has not yet been taken over from the registry
-                DorleLorDataSet.ConfigSettingsRow dr = dt.cjd(0);
+                DorleLorDataSet.ConfigSettingsRow dr = dt.GetRow(0);
 
                 if (dr.regmacid == string.Empty) {
 
@@ -744,7 +744,7 @@ internal sealed partial class AppUtilities {
 
                 if (dt.Rows.Count > 0) {
 
-                    DorleLorDataSet.ConfigSettingsRow dr = dt.cjd(0);
+                    DorleLorDataSet.ConfigSettingsRow dr = dt.GetRow(0);
 
                     if (dr.regmacid == string.Empty) return false;
 
@@ -1382,7 +1382,7 @@ internal sealed partial class AppUtilities {
             if ((decCampaignID = client.GetLSACampaignID(strUser, strPass, campaignId)) <= 0) throw new Exception(StringTable.cfl(-1023093642));
 
             using (CampaignDataLoader loader = new CampaignDataLoader()) {
-                using (DorleLorDataSet.TemplateTable templates = loader.__nb3499c35b8b6fdee8d51fb89(campaignId, StringTable.cfl(-1023131734))) {
+                using (DorleLorDataSet.TemplateTable templates = loader.GetTemplatesDataTable(campaignId, StringTable.cfl(-1023131734))) {
                     foreach (DorleLorDataSet.TemplatesRow template in templates) {
                         if ((decTemplateID = client.GetLSATemplateRecordID(strUser, strPass, (decimal)template.RecordID)) <= 0) throw new Exception(StringTable.cfl(-1023093670));
 
@@ -1409,10 +1409,10 @@ internal sealed partial class AppUtilities {
 
         if (intResult == 0) {
             using (CampaignDataLoader loader = new CampaignDataLoader()) {
-                using (DorleLorDataSet.TemplateTable templates = loader.__n211273637a94af2bb2dd5516(Convert.ToInt32(row["RecordID"]))) {
-                    if (templates.dfv() == 1) {
-                        row[StringTable.cfl(-1023136678)] = templates.cxi(0).LSAHtmlBody;
-                        row[StringTable.cfl(-1023140352)] = templates.cxi(0).LSATextBody;
+                using (DorleLorDataSet.TemplateTable templates = loader.GetTemplateByRecordID(Convert.ToInt32(row["RecordID"]))) {
+                    if (templates.RecordCount() == 1) {
+                        row[StringTable.cfl(-1023136678)] = templates.GetRow(0).LSAHtmlBody;
+                        row[StringTable.cfl(-1023140352)] = templates.GetRow(0).LSATextBody;
                     } else {
                         MessageBox.Show(StringTable.cfl(-1023093698));
                     }
@@ -1452,8 +1452,8 @@ internal sealed partial class AppUtilities {
             sp.MessageLabel.Text = StringTable.cfl(-1023093378);
 
             using (CampaignCreator creator = new CampaignCreator()) {
-                using (DorleLorDataSet.ListsDataTable lists = creator.__n74a0630074224ae3d88fd37c(campaignId)) {
-                    var list = lists.GetListsColumn01(0);
+                using (DorleLorDataSet.ListsDataTable lists = creator.GetDataByAmount(campaignId)) {
+                    var list = lists.GetRow(0);
 
                     if (!list.LSAnalyticsAutomaticHandling) return -1;
 
@@ -1471,13 +1471,13 @@ internal sealed partial class AppUtilities {
             sp.MessageLabel.Text = StringTable.cfl(-1023093440);
 
             using (CampaignDataLoader loader = new CampaignDataLoader()) {
-                using (DorleLorDataSet.TemplateTable templates = loader.__nb3499c35b8b6fdee8d51fb89(campaignId, StringTable.cfl(-1023131734))) {
+                using (DorleLorDataSet.TemplateTable templates = loader.GetTemplatesDataTable(campaignId, StringTable.cfl(-1023131734))) {
                     foreach (DorleLorDataSet.TemplatesRow template in templates) {
                         if (templateRecordId == -1 || templateRecordId == (decimal)template.RecordID) {
                             if (client.CreateModifyTemplate(strUser, strPass, campaignId, (decimal)template.RecordID, template.TemplateName)) {
                                 template.LSAHtmlBody = RewriteTemplateBody(strUser, strPass, campaignId, template.RecordID, template.HtmlBody, true, strScriptUrl, strEmailField, booUseMembership);
                                 template.LSATextBody = RewriteTemplateBody(strUser, strPass, campaignId, template.RecordID, template.TextBody, false, strScriptUrl, strEmailField, booUseMembership);
-                                loader.__nd48ef5503e8aac84f9ad321e(template);
+                                loader.Update(template);
                             } else {
                                 MessageBox.Show(StringTable.cfl(-1023093481));
                             }
@@ -1695,7 +1695,7 @@ internal sealed partial class AppUtilities {
             }
             return 3;
         }
-        catch (NCalc.EvaluationException ex) {
+        catch (NCalc.Exceptions.NCalcException ex) {
             MessageBox.Show(StringTable.cfl(-1023094468) + ex.Message);
             return -1;
         }
@@ -1733,7 +1733,7 @@ internal sealed partial class AppUtilities {
             }
             return 3;
         }
-        catch (NCalc.EvaluationException ex) {
+        catch (NCalc.Exceptions.NCalcException ex) {
             MessageBox.Show(StringTable.cfl(-1023094468) + ex.Message);
             return -1;
         }

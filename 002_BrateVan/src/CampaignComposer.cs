@@ -866,7 +866,7 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
                     // A template with the same name and campaign is overwritten in place;
                     // otherwise a new row is inserted. Either way, a result above 0 counts as
                     // saved.
-                    if (myDataTable.RowCount() == 0)
+                    if (myDataTable.RecordCount() == 0)
                     {
                         MyNewIdForTemplate = tsta.Insert(dlgTemplateName.NameTextBox.Text, GetCampaignId(), rtfTextBodyDesigner.Text, rtfHtmlBodyDesigner.Text, StringTable.GetString(-1023094578), DateTime.Now, dlgTemplateName.NotesTextBox.Text);
                     }
@@ -1094,10 +1094,10 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
         using (CampaignCreator ls = new CampaignCreator())
         {
             BrateVan.DorleLorDataSet.ListsDataTable eDT = new BrateVan.DorleLorDataSet.ListsDataTable();
-            ls.FillByCampaignId(eDT, Convert.ToDecimal(m_ListRecordID));
+            ls.FillByAmount(eDT, Convert.ToDecimal(m_ListRecordID));
             // The dialog opens only if the campaign row exists, and the filter text is copied back
             // only on OK.
-            if (eDT.RowCount() > 0)
+            if (eDT.RecordCount() > 0)
             {
                 int iTemplateRecordID = m_ListRecordID;
                 FilterEditorDialog dlgFilterEdit = new FilterEditorDialog(eDT.GetRow(0), iTemplateRecordID);

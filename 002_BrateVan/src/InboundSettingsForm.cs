@@ -364,7 +364,7 @@ public sealed class InboundSettingsForm : Form
         ColumnMappingReader _ds = new ColumnMappingReader();
         // Kept in a field because SaveColumnRules deletes and re-adds rows in this same table. The
         // form must have loaded before a save.
-        inboundRules = _ds.__na8d3af23c9a95deba7e2815c(_campaignId, _listid);
+        inboundRules = _ds.GetColumnMappings(_campaignId, _listid);
 
         foreach (DataRow ruleRow in inboundRules.Rows)
         {

@@ -50,7 +50,7 @@ public sealed partial class ListEditorForm : Form {
         }
         subscriberBindingSource.DataSource = subscribers;
         using (CampaignDataLoader adapter = new CampaignDataLoader()) {
-            templates = adapter.GetData(listRow.RecordID, "Campaign");
+            templates = adapter.GetTemplatesDataTable(listRow.RecordID, "Campaign");
         }
         templateBindingSource.DataSource = templates;
     }
@@ -59,7 +59,7 @@ public sealed partial class ListEditorForm : Form {
         using (ListSettingsForm settings = new ListSettingsForm(listRow, subscribers, subscriberGrid.Columns)) {
             if (settings.ShowDialog() == DialogResult.OK) {
                 using (CampaignCreator adapter = new CampaignCreator()) {
-                    adapter.Update(listRow);
+                    adapter.UpdateRow(listRow);
                 }
             } else {
                 listRow.RejectChanges();

@@ -1784,7 +1784,7 @@ public sealed class ListSettingsForm : System.Windows.Forms.Form
                 // this settings dialog is later saved or cancelled.
                 using (CampaignCreator adapter = new CampaignCreator())
                 {
-                    adapter.Update(this.m_rListData);
+                    adapter.UpdateRow(this.m_rListData);
                 }
             }
         }
@@ -1838,22 +1838,22 @@ public sealed class ListSettingsForm : System.Windows.Forms.Form
         using (EmailTemplateWriter adInbound = new EmailTemplateWriter())
         {
 
-            this.m_InBoundProc = adInbound.GetData(System.Convert.ToInt32(this.m_rListData.RecordID), true);
+            this.m_InBoundProc = adInbound.GetInboundRules(System.Convert.ToInt32(this.m_rListData.RecordID), true);
             // Only the first inbound rule row fills the POP3 fields. With no rows the designer
             // defaults stay, and nothing is saved back because the save loop has nothing to
             // iterate.
-            if (this.m_InBoundProc.Count > 0)
+            if (this.m_InBoundProc.RecordCount() > 0)
             {
-                this.textBox_InBoundRuleEmailAddress.Text = this.m_InBoundProc[0].emailtofield;
-                this.radioButton_InBoundConfigGlobal.Checked = this.m_InBoundProc[0].rbConfigGlobal;
-                this.radioButton_InBoundConfigUnique.Checked = this.m_InBoundProc[0].rbConfigUnique;
-                this.textBox_InboundRules_Pop3UserID.Text = this.m_InBoundProc[0].pop3userid;
-                this.textBox_InboundRules_Pop3Password.Text = this.m_InBoundProc[0].pop3password;
-                this.textBox_InBoundRules_Pop3MailServer.Text = this.m_InBoundProc[0].pop3server;
-                this.textBox_InBoundRules_Pop3Port.Value = this.m_InBoundProc[0].pop3portnum;
-                this.textBox_InBoundRules_Pop3ConnectionTime.Value = this.m_InBoundProc[0].pop3servertimeoutsec;
-                this.checkBox_InBoundRules_Pop3UseSSL.Checked = this.m_InBoundProc[0].pop3SSL;
-                this.textBox_InBoundRules_Pop3MailServer.Text = this.m_InBoundProc[0].pop3server;
+                this.textBox_InBoundRuleEmailAddress.Text = this.m_InBoundProc.GetRow(0).emailtofield;
+                this.radioButton_InBoundConfigGlobal.Checked = this.m_InBoundProc.GetRow(0).rbConfigGlobal;
+                this.radioButton_InBoundConfigUnique.Checked = this.m_InBoundProc.GetRow(0).rbConfigUnique;
+                this.textBox_InboundRules_Pop3UserID.Text = this.m_InBoundProc.GetRow(0).pop3userid;
+                this.textBox_InboundRules_Pop3Password.Text = this.m_InBoundProc.GetRow(0).pop3password;
+                this.textBox_InBoundRules_Pop3MailServer.Text = this.m_InBoundProc.GetRow(0).pop3server;
+                this.textBox_InBoundRules_Pop3Port.Value = this.m_InBoundProc.GetRow(0).pop3portnum;
+                this.textBox_InBoundRules_Pop3ConnectionTime.Value = this.m_InBoundProc.GetRow(0).pop3servertimeoutsec;
+                this.checkBox_InBoundRules_Pop3UseSSL.Checked = this.m_InBoundProc.GetRow(0).pop3SSL;
+                this.textBox_InBoundRules_Pop3MailServer.Text = this.m_InBoundProc.GetRow(0).pop3server;
             }
         }
         this.UpdateInBoundRulesFields();
@@ -1897,11 +1897,11 @@ public sealed class ListSettingsForm : System.Windows.Forms.Form
         {
             // A list may have no opt-in template row yet. One is created with default text and
             // then reloaded, because DefaultView[0] below needs at least one row.
-            BrateVan.DorleLorDataSet.TemplateTable dbTable = adapter.GetData(this.m_rListData.RecordID, "WaitingToConfirmOptIn");
+            BrateVan.DorleLorDataSet.TemplateTable dbTable = adapter.GetTemplatesDataTable(this.m_rListData.RecordID, "WaitingToConfirmOptIn");
             if (dbTable.Rows.Count == 0)
             {
                 this.MakeSystemTable(this.m_rListData.RecordID, "WaitingToConfirmOptIn");
-                dbTable = adapter.GetData(this.m_rListData.RecordID, "WaitingToConfirmOptIn");
+                dbTable = adapter.GetTemplatesDataTable(this.m_rListData.RecordID, "WaitingToConfirmOptIn");
             }
             System.Data.DataRowView row = dbTable.DefaultView[0];
             ListEditorForm2 editDialog = new ListEditorForm2(row, System.Convert.ToInt32(this.m_rListData.RecordID), this.m_TempColl, this.m_TempTable, this.m_rListData);
@@ -1926,11 +1926,11 @@ public sealed class ListSettingsForm : System.Windows.Forms.Form
         {
             // This is the same create-if-missing flow as the opt-in email, but for the
             // after-subscribe template type.
-            BrateVan.DorleLorDataSet.TemplateTable dbTable = adapter.GetData(this.m_rListData.RecordID, "WaitingToConfirmBoundaryMsg");
+            BrateVan.DorleLorDataSet.TemplateTable dbTable = adapter.GetTemplatesDataTable(this.m_rListData.RecordID, "WaitingToConfirmBoundaryMsg");
             if (dbTable.Rows.Count == 0)
             {
                 this.MakeSystemTable(this.m_rListData.RecordID, "WaitingToConfirmBoundaryMsg");
-                dbTable = adapter.GetData(this.m_rListData.RecordID, "WaitingToConfirmBoundaryMsg");
+                dbTable = adapter.GetTemplatesDataTable(this.m_rListData.RecordID, "WaitingToConfirmBoundaryMsg");
             }
             System.Data.DataRowView row = dbTable.DefaultView[0];
             ListEditorForm2 editDialog = new ListEditorForm2(row, System.Convert.ToInt32(this.m_rListData.RecordID), this.m_TempColl, this.m_TempTable, this.m_rListData);

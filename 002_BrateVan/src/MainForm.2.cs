@@ -64,9 +64,9 @@ public sealed partial class MainForm : Form
 				using ( CampaignCreator creator = new CampaignCreator())
 				{
 					BrateVan.DorleLorDataSet.ListsDataTable lists = new BrateVan.DorleLorDataSet.ListsDataTable();
-					if ( creator.FillByCampaign( lists, task.CampaignRecordID) == 1)
+					if ( creator.FillByAmount( lists, task.CampaignRecordID) == 1)
 					{
-						list = lists.GetListsColumn01( 0);
+						list = lists.GetRow( 0);
 					}
 					lists.Dispose();
 				}
@@ -137,7 +137,7 @@ public sealed partial class MainForm : Form
 						task.Status = string.Format( StringTable.Get(-1023045608), ++groupNumber, ruleCount);
 						task.PercentFinished = 0;
 						task.EndEdit();
-						accountAdapter.Update( dataSet.GetScheduledTasks());
+						accountAdapter.UpdateTable( dataSet.GetScheduledTasks());
 						((DataGridViewButtonCell)taskGrid[ StringTable.Get(-1023042309), rowIndex]).UseColumnTextForButtonValue = false;
 						((DataGridViewButtonCell)taskGrid[ StringTable.Get(-1023042309), rowIndex]).Value = StringTable.Get(-1023045129);
 						Application.DoEvents();
@@ -1742,7 +1742,7 @@ public sealed partial class MainForm : Form
 				log += string.Format( StringTable.Get(-1023046166), messageCount);
 				task.LastLog = log;
 				task.EndEdit();
-				accountAdapter.Update( dataSet.GetScheduledTasks());
+				accountAdapter.UpdateTable( dataSet.GetScheduledTasks());
 				((DataGridViewButtonCell)taskGrid[ StringTable.Get(-1023042309), rowIndex]).UseColumnTextForButtonValue = true;
 				((DataGridViewButtonCell)taskGrid[ StringTable.Get(-1023042309), rowIndex]).Value = StringTable.Get(-1023042351);
 			}

@@ -98,7 +98,7 @@ public sealed partial class MainForm : Form
 		CampaignDataLoader cds = new CampaignDataLoader();
 		try
 		{
-			DorleLorDataSet.TemplateTable _workingrow = cds.GetDataSetup(campid, "EmailWizard");
+			DorleLorDataSet.TemplateTable _workingrow = cds.GetTemplatesDataTable(campid, "EmailWizard");
 
 			// Exactly one template row is required; with zero or several nothing is sent and the
 			// method returns false.
@@ -110,7 +110,7 @@ public sealed partial class MainForm : Form
 				try
 				{
 					taTable = new DorleLorDataSet.AttachmentTable();
-					taTable = rda.GetData_Template(_workingrow.GetRow(0).RecordID);
+					taTable = rda.GetTemplateAttachments(_workingrow.GetRow(0).RecordID);
 					arr = new string[taTable.RecordCount()];
 					int x = 0;
 					// The attachment list holds one file name per template attachment row, in row
@@ -129,18 +129,18 @@ public sealed partial class MainForm : Form
 
 				#region Native .NET Email Code
 
-				bool trueSender = dataSet.GetSettings().GetRow(0).mailsendmode == "LocalhostServiceProvider";
-				string mailServer = dataSet.GetSettings().GetRow(0).smtpserver;
+				bool trueSender = dataSet.GetEmailLookup().GetRow(0).mailsendmode == "LocalhostServiceProvider";
+				string mailServer = dataSet.GetEmailLookup().GetRow(0).smtpserver;
 				// The port and timeout are converted from the settings row and throw if they are
 				// not numeric. This happens outside the send try block, so the exception reaches
 				// the caller.
-				int mailPort = Convert.ToInt32(dataSet.GetSettings().GetRow(0).smtpserverportnum);
-				int connectionTimeout = Convert.ToInt32(dataSet.GetSettings().GetRow(0).smtpservertimeoutsec);
+				int mailPort = Convert.ToInt32(dataSet.GetEmailLookup().GetRow(0).smtpserverportnum);
+				int connectionTimeout = Convert.ToInt32(dataSet.GetEmailLookup().GetRow(0).smtpservertimeoutsec);
 
-				bool mailSSL = dataSet.GetSettings().GetRow(0).smtpSSL;
+				bool mailSSL = dataSet.GetEmailLookup().GetRow(0).smtpSSL;
 
-				string mailUser = dataSet.GetSettings().GetRow(0).userid;
-				string mailPassword = dataSet.GetSettings().GetRow(0).password;
+				string mailUser = dataSet.GetEmailLookup().GetRow(0).userid;
+				string mailPassword = dataSet.GetEmailLookup().GetRow(0).password;
 
 				SmtpMail oMail = new SmtpMail("TryIt");
 				SmtpClient oSmtp = new SmtpClient();
@@ -242,7 +242,7 @@ public sealed partial class MainForm : Form
 						// address, while the port still comes from the settings row.
 						oServer.Server = AppUtilities.GetFirstQueryValue(rdr["EmailAddress"].ToString());
 						// add in the 'HeloDomain' for increased deliverability using "True Sender"
-						oServer.HeloDomain = dataSet.GetSettings().GetRow(0).localhostname;
+						oServer.HeloDomain = dataSet.GetEmailLookup().GetRow(0).localhostname;
 					}
 					else
 					{

@@ -44,7 +44,7 @@ public sealed partial class MainForm : Form
             tdt = am.GetTemplatesDataTable(scheduledTasksRow.CampaignRecordID, "Campaign");
             // Only the number of campaign templates is kept; the table is then replaced with the
             // template and campaign ID set actually used for sending.
-            browseragency = tdt.Count;
+            browseragency = tdt.RecordCount();
             tdt.Clear();
             tdt = am.GetTemplateAndCampaignIDs(scheduledTasksRow.CampaignRecordID);
             if (browseragency == 0 && AppUtilities.AppState.IsBasicLevel)
@@ -61,9 +61,9 @@ public sealed partial class MainForm : Form
         {
             // Exactly one matching list row is required; any other count stops the task before it
             // is marked as running.
-            if (am11.GetListByID(araw10, scheduledTasksRow.CampaignRecordID) == 1)
+            if (am11.FillByAmount(araw10, scheduledTasksRow.CampaignRecordID) == 1)
             {
-                araw = araw10[0];
+                araw = araw10.GetRow(0);
             }
             else
             {
@@ -97,7 +97,7 @@ public sealed partial class MainForm : Form
                 scheduledTasksRow.EndEdit();
                 // Saving InExecution and the initial status before the long query lets the grid
                 // and any other run see that the task is busy.
-                accountAdapter.UpdateTable(dataSet.ScheduledTasks);
+                accountAdapter.UpdateTable(dataSet.GetScheduledTasks());
                 ((DataGridViewButtonCell)taskGrid["taskrunstopimage", i]).UseColumnTextForButtonValue = false;
                 ((DataGridViewButtonCell)taskGrid["taskrunstopimage", i]).Value = "Stop";
                 Application.DoEvents();
@@ -168,7 +168,7 @@ public sealed partial class MainForm : Form
 
             // Global SMTP settings override the list's own whenever SMTPConfigGlobal is set; the
             // same rule decides every SMTP field below.
-            bool usesystememail = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].mailsendmode == "System" : araw.SMTPSendingMode == "System";
+            bool usesystememail = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).mailsendmode == "System" : araw.SMTPSendingMode == "System";
 
             log = String.Empty;
 
@@ -181,7 +181,7 @@ public sealed partial class MainForm : Form
 
             // attachments is indexed in the same order tdt is enumerated, and templateIndex in the
             // reader loop relies on tdt keeping that order.
-            string[][] attachments = new string[tdt.Count][];
+            string[][] attachments = new string[tdt.RecordCount()][];
             int t2 = 0;
             foreach (DorleLorDataSet.TemplatesRow tr in tdt)
             {
@@ -192,7 +192,7 @@ public sealed partial class MainForm : Form
                 using (TemplateAttachmentsAdapter am3 = new TemplateAttachmentsAdapter())
                 {
                     DorleLorDataSet.AttachmentTable tadt = am3.GetTemplateAttachments(tr.RecordID);
-                    attachments[t2] = new string[tadt.Count];
+                    attachments[t2] = new string[tadt.RecordCount()];
                     int num = 0;
                     foreach (DorleLorDataSet.TemplateAttachmentsRow tar in tadt)
                     {
@@ -205,8 +205,8 @@ public sealed partial class MainForm : Form
 
             log += String.Format("<p>[Task Information] </p>");
             log += String.Format(@"<blockquote><p>List: {0}</p>", araw.ListName);
-            log += String.Format(@"<p>Mode: {0}</p>", dataSet.ProgramControl[0].mailsendmode);
-            log += String.Format(@"<p>Sent via SMTP Host: {0}</p>", (dataSet.ProgramControl[0].mailsendmode == "Connection") ? (araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpserver : araw.SMTPServerAddress) : "System");
+            log += String.Format(@"<p>Mode: {0}</p>", dataSet.GetEmailLookup().GetRow(0).mailsendmode);
+            log += String.Format(@"<p>Sent via SMTP Host: {0}</p>", (dataSet.GetEmailLookup().GetRow(0).mailsendmode == "Connection") ? (araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : araw.SMTPServerAddress) : "System");
             log += String.Format(@"<p>Mail count: {0}</p>", totalCount);
             log += String.Format(@"<p>Mail limit: {0}</p>", (scheduledTasksRow.LimitMailing) ? scheduledTasksRow.MaxtoMail.ToString() : "none");
             log += String.Format(@"<p>Message Attachments: {0}</p>", browseragency);
@@ -352,18 +352,18 @@ public sealed partial class MainForm : Form
                         if (usesystememail)
                         {
                             job.SmtpHost = String.Empty;
-                            job.HeloName = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].localhostname : araw.SMTPHeloHostName;
+                            job.HeloName = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).localhostname : araw.SMTPHeloHostName;
                         }
                         else
                         {
-                            job.SmtpHost = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpserver : araw.SMTPServerAddress;
+                            job.SmtpHost = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : araw.SMTPServerAddress;
                             job.HeloName = String.Empty;
                         }
-                        job.Port = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpserverportnum : araw.SMTPServerPortnum;
-                        job.Timeout = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpservertimeoutsec : araw.SMTPServerTimeout;
-                        job.EnableSsl = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpSSL : araw.SMTPssl;
-                        job.UserId = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].userid : araw.SMTPUserid;
-                        job.Password = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].password : araw.SMTPPassword;
+                        job.Port = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserverportnum : araw.SMTPServerPortnum;
+                        job.Timeout = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpservertimeoutsec : araw.SMTPServerTimeout;
+                        job.EnableSsl = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpSSL : araw.SMTPssl;
+                        job.UserId = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).userid : araw.SMTPUserid;
+                        job.Password = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).password : araw.SMTPPassword;
                         job.UseSystemMail = usesystememail;
 
                         // Optional pacing of PausePerMailPiece seconds before each send, checked
@@ -399,7 +399,7 @@ public sealed partial class MainForm : Form
 
                     // Throttles inside the template loop as well, so one subscriber due for
                     // several templates cannot start more than maxworkerthreads sends at once.
-                    while (activeWorkers >= dataSet.ProgramControl[0].maxworkerthreads)
+                    while (activeWorkers >= dataSet.GetEmailLookup().GetRow(0).maxworkerthreads)
                     {
                         Thread.Sleep(10);
                         Application.DoEvents();
@@ -433,7 +433,7 @@ public sealed partial class MainForm : Form
                 }
 
                 // Throttles again after each row, before the next row is read.
-                while (activeWorkers >= dataSet.ProgramControl[0].maxworkerthreads)
+                while (activeWorkers >= dataSet.GetEmailLookup().GetRow(0).maxworkerthreads)
                 {
                     Thread.Sleep(10);
                     Application.DoEvents();
@@ -552,19 +552,19 @@ public sealed partial class MainForm : Form
                 log += String.Format(@"<p>Mail Attempted: {0}</p>", totalMailed);
                 scheduledTasksRow.LastLog = log;
                 scheduledTasksRow.EndEdit();
-                accountAdapter.UpdateTable(dataSet.ScheduledTasks);
+                accountAdapter.UpdateTable(dataSet.GetScheduledTasks());
                 ((DataGridViewButtonCell)taskGrid["taskrunstopimage", i]).UseColumnTextForButtonValue = true;
                 ((DataGridViewButtonCell)taskGrid["taskrunstopimage", i]).Value = "Start";
             }
 
             if (scheduledTasksRow.SendNotification)
             {
-                String smtpserver = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpserver : araw.SMTPServerAddress;
-                int portnum = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpserverportnum : araw.SMTPServerPortnum;
-                int timeout = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpservertimeoutsec : araw.SMTPServerTimeout;
-                bool ssl = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].smtpSSL : araw.SMTPssl;
-                String userid = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].userid : araw.SMTPUserid;
-                String password = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].password : araw.SMTPPassword;
+                String smtpserver = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : araw.SMTPServerAddress;
+                int portnum = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserverportnum : araw.SMTPServerPortnum;
+                int timeout = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpservertimeoutsec : araw.SMTPServerTimeout;
+                bool ssl = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpSSL : araw.SMTPssl;
+                String userid = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).userid : araw.SMTPUserid;
+                String password = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).password : araw.SMTPPassword;
 
                 // Failures while sending the summary are swallowed, so a notification problem
                 // never changes the saved task result.
@@ -577,7 +577,7 @@ public sealed partial class MainForm : Form
                         // In system mode the notification host comes from the recipient address
                         // through GetFirstQueryValue.
                         sc.Host = AppUtilities.GetFirstQueryValue(scheduledTasksRow.EmailtoSendNotificationto);
-                        sc.ConfiguredHost = araw.SMTPConfigGlobal ? dataSet.ProgramControl[0].localhostname : araw.SMTPHeloHostName;
+                        sc.ConfiguredHost = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).localhostname : araw.SMTPHeloHostName;
                     }
                     else
                     {
@@ -611,7 +611,7 @@ public sealed partial class MainForm : Form
                     messageBody += String.Format(@"\nNumber processed last time: {0} of {1}", scheduledTasksRow.LastProcessedCount, totalCount);
                     messageBody += String.Format(@"\nNumber succeeded last time: {0}", scheduledTasksRow.LastSuccessCount);
                     messageBody += String.Format(@"\nNumber failed last time: {0}", scheduledTasksRow.LastFailedCount);
-                    messageBody += String.Format(@"\n\nCurrent Sending Mode: {0}", dataSet.ProgramControl[0].mailsendmode);
+                    messageBody += String.Format(@"\n\nCurrent Sending Mode: {0}", dataSet.GetEmailLookup().GetRow(0).mailsendmode);
                     mm.Body = messageBody;
                     sc.Send(mm);
                 }

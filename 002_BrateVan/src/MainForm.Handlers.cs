@@ -57,7 +57,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             SetupWizardForm wizard = new SetupWizardForm();
             wizard.ShowDialog();
             wizard.Dispose();
-            this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.dec());
+            this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.GetEmailLookup());
             this.ShowMailTestResults();
         } else if (sender == this.helpMenuItem10) {
             this.mainTabControl.SelectedTab = this.settingsTab;
@@ -142,12 +142,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         dialog.Dispose();
         this.mailBindingSource.EndEdit();
         // Saved first, so the editor works on a list that has its record id.
-        this.dataRefresher.__n0bfb84a730db99a95c19a251(this.dataSet.chj());
+        this.dataRefresher.UpdateTable(this.dataSet.GetListsTable());
         this.mainTabControl.SelectedTab = this.homeTab;
         ListEditorForm editor = new ListEditorForm(list.Row);
         editor.ShowDialog();
         if (editor.TemplatesChanged) {
-            this.accountAdapter.FillEntries(this.dataSet.deb());
+            this.accountAdapter.FillEntries(this.dataSet.GetScheduledTasks());
             this.accountBindingSource.ResetBindings(false);
         }
         editor.Dispose();
@@ -187,7 +187,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         taskForm.Text = StringTable.cfl(-1023044010);
         if (taskForm.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
             this.accountBindingSource.EndEdit();
-            this.accountAdapter.UpdateTable(this.dataSet.deb());
+            this.accountAdapter.UpdateTable(this.dataSet.GetScheduledTasks());
             this.accountBindingSource.ResetBindings(false);
         } else {
             this.accountBindingSource.CancelEdit();
@@ -221,7 +221,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             if (System.Windows.Forms.MessageBox.Show(string.Format("Delete the task {0}?", taskName), "Delete Task", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes) {
                 this.accountBindingSource.RemoveCurrent();
                 this.accountBindingSource.EndEdit();
-                this.accountAdapter.UpdateTable(this.dataSet.deb());
+                this.accountAdapter.UpdateTable(this.dataSet.GetScheduledTasks());
             }
         }
     }
@@ -266,12 +266,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 
     // Settings panel (compose tab): the mail account, its tests, and the database connection.
     private void ShowMailTestResults() {
-        if (this.dataSet.dec().cjd(0).lastoutgoingmailtestresult) {
+        if (this.dataSet.GetEmailLookup().GetRow(0).lastoutgoingmailtestresult) {
             this.outgoingMailStatusImage.Image = (System.Drawing.Image)ImageResources.ayz();
         } else {
             this.outgoingMailStatusImage.Image = (System.Drawing.Image)ImageResources.bad();
         }
-        if (this.dataSet.dec().cjd(0).lastincomingmailtestresult) {
+        if (this.dataSet.GetEmailLookup().GetRow(0).lastincomingmailtestresult) {
             this.incomingMailStatusImage.Image = (System.Drawing.Image)ImageResources.ayz();
         } else {
             this.incomingMailStatusImage.Image = (System.Drawing.Image)ImageResources.bad();
@@ -280,12 +280,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     private void SaveSettings(object sender, System.EventArgs e) {
         this.Validate();
         this.settingsBindingSource.EndEdit();
-        this.settingsAdapter.UpdateTable(this.dataSet.dec());
+        this.settingsAdapter.UpdateTable(this.dataSet.GetEmailLookup());
         BrateVan.Properties.Settings.Default.Save();
     }
     private void CancelSettings(object sender, System.EventArgs e) {
         this.settingsBindingSource.CancelEdit();
-        this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.dec());
+        this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.GetEmailLookup());
         BrateVan.Properties.Settings.Default.Reload();
         this.ShowMailTestResults();
     }
@@ -311,7 +311,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         // Sends one message to the test address the way the task notifications go out.
         this.Validate();
         this.settingsBindingSource.EndEdit();
-        BrateVan.DorleLorDataSet.ConfigSettingsRow settings = this.dataSet.dec().cjd(0);
+        BrateVan.DorleLorDataSet.ConfigSettingsRow settings = this.dataSet.GetEmailLookup().GetRow(0);
         string testAddress = settings[StringTable.Get(-1023094256)].ToString();
         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
         try {
@@ -341,7 +341,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         // Logs in to the POP3 account the inbound tasks read.
         this.Validate();
         this.settingsBindingSource.EndEdit();
-        BrateVan.DorleLorDataSet.ConfigSettingsRow settings = this.dataSet.dec().cjd(0);
+        BrateVan.DorleLorDataSet.ConfigSettingsRow settings = this.dataSet.GetEmailLookup().GetRow(0);
         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
         try {
             Lesnikowski.Client.Pop3 pop3 = new Lesnikowski.Client.Pop3();

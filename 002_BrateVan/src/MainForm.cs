@@ -28,9 +28,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
     private void OnFormLoad(object sender, System.EventArgs e) {
         new CampaignCreator();
-        this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.dec());
-        this.accountAdapter.FillEntries(this.dataSet.deb());
-        this.dataRefresher.__n75028f068a76795121266894(this.dataSet.chj());
+        this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.GetEmailLookup());
+        this.accountAdapter.FillEntries(this.dataSet.GetScheduledTasks());
+        this.dataRefresher.Fill2(this.dataSet.GetListsTable());
         this.homeNavTree.SelectedNode = this.homeNavTree.Nodes[StringTable.cfl(-1023036473)];
         this.tasksNavTree.SelectedNode = this.tasksNavTree.Nodes[0];
         this.composeNavTree.SelectedNode = this.composeNavTree.Nodes[0];
@@ -42,15 +42,15 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         if (this.serverComboBox.Items.Count == 0) {
             this.sendButton.Enabled = false;
         }
-        if (this.dataSet.dec().cjd(0).dnsserver == string.Empty) {
-            this.dataSet.dec().cjd(0).dnsserver = AppUtilities.GetIpAddress();
+        if (this.dataSet.GetEmailLookup().GetRow(0).dnsserver == string.Empty) {
+            this.dataSet.GetEmailLookup().GetRow(0).dnsserver = AppUtilities.GetIpAddress();
         }
-        if (this.dataSet.dec().cjd(0).lastoutgoingmailtestresult) {
+        if (this.dataSet.GetEmailLookup().GetRow(0).lastoutgoingmailtestresult) {
             this.outgoingMailStatusImage.Image = (System.Drawing.Image)ImageResources.ayz();
         } else {
             this.outgoingMailStatusImage.Image = (System.Drawing.Image)ImageResources.bad();
         }
-        if (this.dataSet.dec().cjd(0).lastincomingmailtestresult) {
+        if (this.dataSet.GetEmailLookup().GetRow(0).lastincomingmailtestresult) {
             this.incomingMailStatusImage.Image = (System.Drawing.Image)ImageResources.ayz();
         } else {
             this.incomingMailStatusImage.Image = (System.Drawing.Image)ImageResources.bad();
@@ -74,7 +74,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 row[StringTable.cfl(-1023096276)] = false;
                 row[StringTable.cfl(-1023133718)] = false;
                 row.EndEdit();
-                this.accountAdapter.UpdateTable(this.dataSet.deb());
+                this.accountAdapter.UpdateTable(this.dataSet.GetScheduledTasks());
             }
         }
     }
@@ -82,7 +82,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         ListEditorForm editor = new ListEditorForm(((System.Data.DataRowView)this.mailBindingSource.Current).Row);
         editor.ShowDialog();
         if (editor.TemplatesChanged) {
-            this.accountAdapter.FillEntries(this.dataSet.deb());
+            this.accountAdapter.FillEntries(this.dataSet.GetScheduledTasks());
             this.accountBindingSource.ResetBindings(false);
         }
     }
@@ -103,7 +103,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             ListEditorForm editor = new ListEditorForm(((System.Data.DataRowView)this.mailBindingSource.Current).Row);
             editor.ShowDialog();
             if (editor.TemplatesChanged) {
-                this.accountAdapter.FillEntries(this.dataSet.deb());
+                this.accountAdapter.FillEntries(this.dataSet.GetScheduledTasks());
                 this.accountBindingSource.ResetBindings(false);
             }
             editor.Dispose();
@@ -128,7 +128,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             taskForm.Text = StringTable.cfl(-1023044010);
             if (taskForm.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 this.accountBindingSource.EndEdit();
-                this.accountAdapter.UpdateTable(this.dataSet.deb());
+                this.accountAdapter.UpdateTable(this.dataSet.GetScheduledTasks());
                 this.accountBindingSource.ResetBindings(false);
             } else {
                 this.accountBindingSource.CancelEdit();
@@ -142,7 +142,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             this.mainTabControl.SelectedTab = this.homeTab;
             return false;
         }
-        if (!this.dataSet.dec().cjd(0).lastoutgoingmailtestresult || !this.dataSet.dec().cjd(0).lastincomingmailtestresult && !this.dataSet.dec().cjd(0).bypassincomingmailtest) {
+        if (!this.dataSet.GetEmailLookup().GetRow(0).lastoutgoingmailtestresult || !this.dataSet.GetEmailLookup().GetRow(0).lastincomingmailtestresult && !this.dataSet.GetEmailLookup().GetRow(0).bypassincomingmailtest) {
             System.Windows.Forms.MessageBox.Show(StringTable.cfl(-1023043590), StringTable.cfl(-1023043943), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             this.mainTabControl.SelectedTab = this.composeTab;
             return false;
@@ -153,7 +153,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         taskForm.Text = StringTable.cfl(-1023044010);
         if (taskForm.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
             this.accountBindingSource.EndEdit();
-            this.accountAdapter.UpdateTable(this.dataSet.deb());
+            this.accountAdapter.UpdateTable(this.dataSet.GetScheduledTasks());
             this.accountBindingSource.ResetBindings(false);
             this.mainTabControl.SelectedTab = this.tasksTab;
         } else {
@@ -219,7 +219,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             string listName = ((System.Data.DataRowView)this.mailBindingSource.Current)[StringTable.cfl(-1023095280)].ToString();
             if (System.Windows.Forms.MessageBox.Show(string.Format(StringTable.cfl(-1023043735), listName), StringTable.cfl(-1023140147), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes) {
                 this.DeleteList(System.Convert.ToInt32(((System.Data.DataRowView)this.mailBindingSource.Current)[StringTable.cfl(-1023137285)].ToString()), System.Convert.ToBoolean(((System.Data.DataRowView)this.mailBindingSource.Current)[StringTable.cfl(-1023110945)]));
-                this.dataRefresher.__n75028f068a76795121266894(this.dataSet.chj());
+                this.dataRefresher.Fill2(this.dataSet.GetListsTable());
                 return;
             }
         } else if (e.ClickedItem == this.renameMenuItem) {
@@ -230,7 +230,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 ((System.Data.DataRowView)this.mailBindingSource.Current).BeginEdit();
                 ((System.Data.DataRowView)this.mailBindingSource.Current)[StringTable.cfl(-1023095280)] = dialog.inputTextBox.Text;
                 ((System.Data.DataRowView)this.mailBindingSource.Current).EndEdit();
-                this.dataRefresher.__n0bfb84a730db99a95c19a251(this.dataSet.chj());
+                this.dataRefresher.UpdateTable(this.dataSet.GetListsTable());
                 return;
             }
         } else if (e.ClickedItem == this.editMenuItem2) {
@@ -241,7 +241,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             ListEditorForm editor = new ListEditorForm(((System.Data.DataRowView)this.mailBindingSource.Current).Row);
             editor.ShowDialog();
             if (editor.TemplatesChanged) {
-                this.accountAdapter.FillEntries(this.dataSet.deb());
+                this.accountAdapter.FillEntries(this.dataSet.GetScheduledTasks());
                 this.accountBindingSource.ResetBindings(false);
             }
             editor.Dispose();
@@ -263,11 +263,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 while ((index = this.accountBindingSource.Find(StringTable.cfl(-1023137790), listId)) != -1) {
                     this.accountBindingSource.RemoveAt(index);
                     this.accountBindingSource.EndEdit();
-                    this.accountAdapter.UpdateTable(this.dataSet.deb());
+                    this.accountAdapter.UpdateTable(this.dataSet.GetScheduledTasks());
                 }
                 this.mailBindingSource.RemoveCurrent();
                 this.mailBindingSource.EndEdit();
-                this.dataRefresher.__n0bfb84a730db99a95c19a251(this.dataSet.chj());
+                this.dataRefresher.UpdateTable(this.dataSet.GetListsTable());
             } finally {
                 ((System.IDisposable)(command)).Dispose();
             }
@@ -332,7 +332,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         System.Data.OleDb.OleDbConnection oleDbConnection = new System.Data.OleDb.OleDbConnection();
         System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand();
         MainForm.pendingCount = 0;
-        bool useDirectSend = this.dataSet.dec().cjd(0).mailsendmode == StringTable.cfl(-1023121112);
+        bool useDirectSend = this.dataSet.GetEmailLookup().GetRow(0).mailsendmode == StringTable.cfl(-1023121112);
         if (this.notifyIcon1.Visible) {
             this.notifyIcon1.ShowBalloonTip(BrateVan.Properties.Settings.Default.NotifyDisplayTimeout, StringTable.cfl(-1023045462), string.Format(StringTable.cfl(-1023045497), taskRow.TaskType, taskRow.TaskName), System.Windows.Forms.ToolTipIcon.Info);
         }
@@ -341,8 +341,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             CampaignCreator creator = new CampaignCreator();
             try {
                 BrateVan.DorleLorDataSet.ListsDataTable listsTable = new BrateVan.DorleLorDataSet.ListsDataTable();
-                if (creator.__n5df8ce25241aaf9b85b867ba(listsTable, taskRow.CampaignRecordID) == 1) {
-                    listRow = listsTable.GetListsColumn01(0);
+                if (creator.FillByAmount(listsTable, taskRow.CampaignRecordID) == 1) {
+                    listRow = listsTable.GetRow(0);
                 }
                 listsTable.Dispose();
             } finally {
@@ -365,7 +365,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             taskRow.Status = string.Format(StringTable.cfl(-1023045608), currentStep = currentStep + 1, totalSteps);
             taskRow.PercentFinished = 0;
             taskRow.EndEdit();
-            this.accountAdapter.UpdateTable(this.dataSet.deb());
+            this.accountAdapter.UpdateTable(this.dataSet.GetScheduledTasks());
             ((System.Windows.Forms.DataGridViewButtonCell)this.taskGrid[StringTable.cfl(-1023042309), rowIndex]).UseColumnTextForButtonValue = false;
             ((System.Windows.Forms.DataGridViewButtonCell)this.taskGrid[StringTable.cfl(-1023042309), rowIndex]).Value = StringTable.cfl(-1023045129);
             System.Windows.Forms.Application.DoEvents();
@@ -439,17 +439,17 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 log += string.Format(StringTable.cfl(-1023044616));
             }
             if (taskRow.SendNotification) {
-                string smtpServer = this.dataSet.dec().cjd(0).smtpserver;
-                int smtpPort = this.dataSet.dec().cjd(0).smtpserverportnum;
-                int smtpTimeout = this.dataSet.dec().cjd(0).smtpservertimeoutsec;
-                bool useSsl = this.dataSet.dec().cjd(0).smtpSSL;
-                string userId = this.dataSet.dec().cjd(0).userid;
-                string password = this.dataSet.dec().cjd(0).password;
+                string smtpServer = this.dataSet.GetEmailLookup().GetRow(0).smtpserver;
+                int smtpPort = this.dataSet.GetEmailLookup().GetRow(0).smtpserverportnum;
+                int smtpTimeout = this.dataSet.GetEmailLookup().GetRow(0).smtpservertimeoutsec;
+                bool useSsl = this.dataSet.GetEmailLookup().GetRow(0).smtpSSL;
+                string userId = this.dataSet.GetEmailLookup().GetRow(0).userid;
+                string password = this.dataSet.GetEmailLookup().GetRow(0).password;
                 try {
                     DomainSmtpClient smtpClient = new DomainSmtpClient();
                     if (useDirectSend) {
                         smtpClient.Host = AppUtilities.GetFirstQueryValue(taskRow.EmailtoSendNotificationto);
-                        smtpClient.ConfiguredHost = this.dataSet.dec().cjd(0).localhostname;
+                        smtpClient.ConfiguredHost = this.dataSet.GetEmailLookup().GetRow(0).localhostname;
                     } else {
                         smtpClient.Host = smtpServer;
                     }
@@ -539,7 +539,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             log += string.Format(StringTable.cfl(-1023046166), processedCount);
             taskRow.LastLog = log;
             taskRow.EndEdit();
-            this.accountAdapter.UpdateTable(this.dataSet.deb());
+            this.accountAdapter.UpdateTable(this.dataSet.GetScheduledTasks());
             ((System.Windows.Forms.DataGridViewButtonCell)this.taskGrid[StringTable.cfl(-1023042309), rowIndex]).UseColumnTextForButtonValue = true;
             ((System.Windows.Forms.DataGridViewButtonCell)this.taskGrid[StringTable.cfl(-1023042309), rowIndex]).Value = StringTable.cfl(-1023042351);
         } catch (System.Exception ex) {

@@ -234,17 +234,17 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
         if (myIsStep3SmtpAvailable)
         {
-            _LSConfiguration.dec().cjd(0).dnsserver = AppUtilities.GetIpAddress();
-            _LSConfiguration.dec().cjd(0).mailsendmode = StringTable.cfl(-1023121112);
+            _LSConfiguration.GetEmailLookup().GetRow(0).dnsserver = AppUtilities.GetIpAddress();
+            _LSConfiguration.GetEmailLookup().GetRow(0).mailsendmode = StringTable.cfl(-1023121112);
         }
         else if (myIsStep4SmtpAvailable)
         {
-            _LSConfiguration.dec().cjd(0).mailsendmode = StringTable.cfl(-1023121098);
+            _LSConfiguration.GetEmailLookup().GetRow(0).mailsendmode = StringTable.cfl(-1023121098);
         }
 
-        _LSConfiguration.dec().cjd(0).lastoutgoingmailtestresult = true;
-        _LSConfiguration.dec().cjd(0).lastincomingmailtestresult = myIsStep5Pop3Available;
-        _LS3Configuration.UpdateTable(_LSConfiguration.dec());
+        _LSConfiguration.GetEmailLookup().GetRow(0).lastoutgoingmailtestresult = true;
+        _LSConfiguration.GetEmailLookup().GetRow(0).lastincomingmailtestresult = myIsStep5Pop3Available;
+        _LS3Configuration.UpdateTable(_LSConfiguration.GetEmailLookup());
     }
     #endregion
 
@@ -773,7 +773,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
     /// </summary>
     private void LSSetupWizard_Load(object sender, EventArgs e)
     {
-        _LS3Configuration.__n13add2b6577db0a99097cc27(_LSConfiguration.dec());
+        _LS3Configuration.__n13add2b6577db0a99097cc27(_LSConfiguration.GetEmailLookup());
         string strHostMachinePublicIP = string.Format(StringTable.cfl(-1023102592), AppUtilities.AppState.FirstName, AppUtilities.AppState.LastName, AppUtilities.AppState.EmailAddress);
         wbrLogs.Navigate(strHostMachinePublicIP);
     }

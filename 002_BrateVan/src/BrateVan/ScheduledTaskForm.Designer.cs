@@ -990,11 +990,11 @@ namespace BrateVan
         private void ScheduledTaskForm_Load(object sender, EventArgs e)
         {
             campaignDataLoader.Fill(dorleLorDataSet.GetCampaignsTable());
-            campaignCreator.Fill(dorleLorDataSet.GetListsTable());
+            campaignCreator.Fill2(dorleLorDataSet.GetListsTable());
             taskNameTextBox.DataBindings.Add("Text", task, "TaskName");
             if (task.CampaignRecordID == -1)
             {
-                task.CampaignRecordID = dorleLorDataSet.GetListsTable().GetListsColumn01(0).RecordID;
+                task.CampaignRecordID = dorleLorDataSet.GetListsTable().GetRow(0).RecordID;
             }
             campaignComboBox.DataBindings.Add("SelectedValue", task, "MailConfigID");
             startNowRadioButton.Checked = task.RunNow;
@@ -1277,12 +1277,12 @@ namespace BrateVan
 			try
 			{
 				DorleLorDataSet.ListsDataTable un1 = new DorleLorDataSet.ListsDataTable();
-				un.FillByMailConfigID(un1, Convert.ToInt32(campaignComboBox.SelectedValue.ToString()));
+				un.FillByAmount(un1, Convert.ToInt32(campaignComboBox.SelectedValue.ToString()));
 
-                if (un1.GetRowCount() > 0)
+                if (un1.RecordCount() > 0)
 				{
 					int num1 = Convert.ToInt32(campaignComboBox.SelectedValue.ToString());
-					FilterEditorDialog an = new FilterEditorDialog(un1.GetListsColumn01(0), num1);
+					FilterEditorDialog an = new FilterEditorDialog(un1.GetRow(0), num1);
 					an.FilterTextBox.Text = filterTextBox.Text;
 					if (an.ShowDialog() == DialogResult.OK)
 					{
