@@ -4,7 +4,7 @@
 cd "$(dirname "$0")/.."
 dotnet build BrateVan.sln -nologo -v q || exit 1
 pids=()
-trap 'kill "${pids[@]}" 2>/dev/null' EXIT
+trap 'kill "${pids[@]}" 2>/dev/null; rm -rf "$data"' EXIT
 start() { # port, then the command line
     local port=$1; shift
     "$@" & pids+=($!)
@@ -15,5 +15,7 @@ start() { # port, then the command line
     echo "stand-in on port $port did not start: $*" >&2
     exit 1
 }
+data=$(mktemp -d)
+start 14330 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 14330 --data "$data" --schema 002_BrateVan/Database/DorleLor.sql
 start 18081 dotnet stubs/LicenceService/bin/Debug/net10.0/LicenceService.dll 18081
 "$@"

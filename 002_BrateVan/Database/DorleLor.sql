@@ -206,3 +206,8 @@ CREATE TABLE UserTemplates (
     Comments nvarchar(1024) DEFAULT ''
 )
 GO
+
+CREATE TABLE SYSROLES (
+    name nvarchar(128)
+)
+GO
