@@ -600,7 +600,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.aboutBrowser.Name = StringTable.Get(-1023131569);
         this.aboutBrowser.Size = new System.Drawing.Size(566, 434);
         this.aboutBrowser.TabIndex = 0;
-        this.aboutBrowser.Url = new System.Uri(StringTable.Get(-1023038405), System.UriKind.Absolute);
+        this.aboutBrowser.Url = new System.Uri(StringTable.Get(-1023038405), System.UriKind.RelativeOrAbsolute);
         this.aboutBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.OnAboutBrowserDocumentCompleted);
         // 
         // Batches_DataGridView
@@ -2317,7 +2317,6 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.accountBindingSource.DataMember = StringTable.Get(-1023096073);
         this.accountBindingSource.DataSource = this.dataSet;
         this.dynamicHelp.SetHelpTopic(this.accountBindingSource, null);
-        this.accountBindingSource.Sort = StringTable.Get(-1023042149);
         // 
         // bindingNavigator1
         // 
@@ -2746,7 +2745,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.reportBrowser.Name = StringTable.Get(-1023043571);
         this.reportBrowser.Size = new System.Drawing.Size(563, 431);
         this.reportBrowser.TabIndex = 0;
-        this.reportBrowser.Url = new System.Uri(StringTable.Get(-1023043073), System.UriKind.Absolute);
+        this.reportBrowser.Url = new System.Uri(StringTable.Get(-1023043073), System.UriKind.RelativeOrAbsolute);
         this.reportBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.OnReportBrowserDocumentCompleted);
         // 
         // tabItem6
@@ -2795,7 +2794,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         this.productBrowser.Name = StringTable.Get(-1023043170);
         this.productBrowser.Size = new System.Drawing.Size(565, 458);
         this.productBrowser.TabIndex = 0;
-        this.productBrowser.Url = new System.Uri(StringTable.Get(-1023043216), System.UriKind.Absolute);
+        this.productBrowser.Url = new System.Uri(StringTable.Get(-1023043216), System.UriKind.RelativeOrAbsolute);
         // 
         // helpTab
         // 
@@ -3178,6 +3177,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         ((System.ComponentModel.ISupportInitialize)(this.taskGrid)).EndInit();
         this.contextMenuStripTasks.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.accountBindingSource)).EndInit();
+        // Mono's BindingSource takes a sort only once its list is set, after EndInit.
+        this.accountBindingSource.Sort = StringTable.Get(-1023042149);
         ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).EndInit();
         this.bindingNavigator1.ResumeLayout(false);
         this.bindingNavigator1.PerformLayout();

@@ -239,6 +239,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         MainForm.maxTaskCount = System.Environment.ProcessorCount;
     }
 
+    protected override void OnShown(System.EventArgs e) {
+        // Windows Forms raises Shown from the message loop once the window is up; Mono raises it
+        // before the loop starts, where an error in a Shown handler would end the program unreported.
+        this.BeginInvoke(new System.Action(() => base.OnShown(e)));
+    }
+
     protected override void Dispose(bool disposing) {
         if (disposing && (this.components != null)) {
             this.components.Dispose();
