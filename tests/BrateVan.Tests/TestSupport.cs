@@ -7,6 +7,9 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
 /// Answers the modal windows that the program opens on the test's thread: message boxes are recorded and
@@ -176,5 +179,26 @@ internal static class Private
     {
         Type type = target as Type ?? target.GetType();
         return type.GetMethod(name, Any).Invoke(target is Type ? null : target, args);
+    }
+}
+
+/// <summary>
+/// Gives the program's settings the values of its own BrateVan.exe.config: the test host's settings
+/// provider reads the host's configuration, not the program's.
+/// </summary>
+internal static class ProgramSettings
+{
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void Apply()
+    {
+        System.Xml.XmlDocument config = new System.Xml.XmlDocument();
+        config.Load(Path.Combine(Path.GetDirectoryName(new Uri(typeof(ProgramSettings).Assembly.CodeBase).LocalPath), "BrateVan.exe.config"));
+        foreach (System.Xml.XmlElement setting in config.SelectNodes("//BrateVan.Properties.Settings/setting"))
+        {
+            if (setting.GetAttribute("name") != "BrateVan_com_dorlelor_www_LSVService")
+            {
+                BrateVan.Properties.Settings.Default[setting.GetAttribute("name")] = setting.InnerText;
+            }
+        }
     }
 }
