@@ -792,7 +792,7 @@ FROM            campaign";
             return new System.Nullable<decimal>();
         }
         else {
-            return new System.Nullable<decimal>(((decimal)(returnValue)));
+            return new System.Nullable<decimal>(System.Convert.ToDecimal(returnValue));
         }
     }
     

@@ -242,7 +242,14 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     protected override void OnShown(System.EventArgs e) {
         // Windows Forms raises Shown from the message loop once the window is up; Mono raises it
         // before the loop starts, where an error in a Shown handler would end the program unreported.
-        this.BeginInvoke(new System.Action(() => base.OnShown(e)));
+        // Mono keeps an error of a BeginInvoke call for EndInvoke, so it is handed on as the loop would.
+        this.BeginInvoke(new System.Action(() => {
+            try {
+                base.OnShown(e);
+            } catch (System.Exception ex) {
+                System.Windows.Forms.Application.OnThreadException(ex);
+            }
+        }));
     }
 
     protected override void Dispose(bool disposing) {

@@ -194,6 +194,7 @@ public sealed partial class RegistrationForm : System.Windows.Forms.Form
                 {
                     MessageBox.Show(StringTable.cfl(-1023102061), StringTable.cfl(-1023102143), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     e.Cancel = true;
+                    return;
                 }
             }
             catch (Exception)
@@ -206,7 +207,7 @@ public sealed partial class RegistrationForm : System.Windows.Forms.Form
 
 
 
-            // Runs only after the code has been verified without an exception.
+            // Runs only after the service has accepted the code; a refused code is not saved.
             op.SaveRegistration(this.txtFirstName.Text, this.txtLastName.Text, this.txtCompanyName.Text,
                                 this.txtEmailAddress.Text, this.txtPhoneNumber.Text, this.txtRegistrationCode.Text);
 

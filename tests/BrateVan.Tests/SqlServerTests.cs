@@ -30,9 +30,8 @@ public class SqlServerTests : IClassFixture<SqlServerCatalog>
         Assert.Equal(DBNull.Value, entries.Rows[0]["ModifiedDate"]);
         Assert.Equal(true, entries.Rows[0]["Sent"]);
 
-        // "SELECT isnull(campaignid,-1) ... limit 1" runs on the stand-in, but campaignid is text, so the
-        // generated (decimal) cast of the result fails.
-        Assert.Throws<InvalidCastException>(() => adapter.GetScalarDecimal());
+        // "SELECT isnull(campaignid,-1) ... limit 1" runs on the stand-in and gives the text id as a decimal.
+        Assert.Equal(7m, adapter.GetScalarDecimal());
     }
 
     [Fact]
