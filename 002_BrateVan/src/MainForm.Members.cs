@@ -239,10 +239,24 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         MainForm.maxTaskCount = System.Environment.ProcessorCount;
     }
 
+    static MainForm() {
+        // Windows Forms answers an error in an event handler with its error dialog, from which the user
+        // goes on or quits; Mono would print it and end the program.
+        System.Windows.Forms.Application.ThreadException += MainForm.ShowThreadException;
+    }
+
+    private static void ShowThreadException(object sender, System.Threading.ThreadExceptionEventArgs e) {
+        using (System.Windows.Forms.ThreadExceptionDialog dialog = new System.Windows.Forms.ThreadExceptionDialog(e.Exception)) {
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Abort) {
+                System.Windows.Forms.Application.Exit();
+            }
+        }
+    }
+
     protected override void OnShown(System.EventArgs e) {
         // Windows Forms raises Shown from the message loop once the window is up; Mono raises it
-        // before the loop starts, where an error in a Shown handler would end the program unreported.
-        // Mono keeps an error of a BeginInvoke call for EndInvoke, so it is handed on as the loop would.
+        // before the loop starts, and keeps an error of a BeginInvoke call for EndInvoke, so the
+        // error is handed on as the loop would.
         this.BeginInvoke(new System.Action(() => {
             try {
                 base.OnShown(e);

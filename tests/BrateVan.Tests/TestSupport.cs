@@ -49,6 +49,11 @@ internal sealed class Dialogs : IDisposable
                 Messages.Add((string)text.GetValue(form));
                 form.Close();
             }
+            else if (form is ThreadExceptionDialog)
+            {
+                // The program's error dialog: go on, as the user's Continue does.
+                form.Close();
+            }
             else if (answer == null || !answer(form))
             {
                 ignored.Add(form);
