@@ -1428,8 +1428,10 @@ internal sealed partial class AppUtilities {
 
     internal static int RunCampaignSync(decimal campaignId, decimal templateRecordId = -1) {
 
+        sp = null;
         Thread thread = new Thread(new ThreadStart(ThreadProc));
         thread.Start();
+        while (sp == null) Thread.Sleep(10);
 
         BrateVan.ServiceReference1.ServiceClient client = new BrateVan.ServiceReference1.ServiceClient();
 

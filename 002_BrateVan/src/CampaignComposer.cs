@@ -359,7 +359,7 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
     {
         // The loaded XML is also kept in m_strTemplateXml.
         m_strTemplateXml = strVal;
-        rtfHtmlBodyDesigner.LoadXml(m_strTemplateXml, new Uri(StringTable.GetString(-1023001986)));
+        rtfHtmlBodyDesigner.LoadXml(m_strTemplateXml, new Uri(StringTable.GetString(-1023001986), UriKind.RelativeOrAbsolute));
     }
 
     public string GetTextBody()
@@ -899,7 +899,7 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
             }
             // Each matching attribute in the loaded template is prefixed with the template's base
             // link, so relative references resolve from where the template came from.
-            rtfHtmlBodyDesigner.LoadXml(dlgTemplatePicker.GetTemplateXml(), new Uri(StringTable.GetString(-1023002824)));
+            rtfHtmlBodyDesigner.LoadXml(dlgTemplatePicker.GetTemplateXml(), new Uri(StringTable.GetString(-1023002824), UriKind.RelativeOrAbsolute));
             tmpDoc = rtfHtmlBodyDesigner.Document;
             foreach (System.Xml.XmlNode imgNode in tmpDoc.GetElementsByTagName(StringTable.GetString(-1023001875)))
             {

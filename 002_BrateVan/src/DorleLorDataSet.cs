@@ -328,6 +328,9 @@ namespace BrateVan {
                 AddColumns(typeof(bool), "CCEF", "DoubleOptIn", "ExternalDBImplementCustomQuery", "LSAnalyticsAutomaticHandling", "LSAnalyticsUseLSAMembership",
                     "LSAnalyticsUseLSASite", "SMTPConfigGlobal", "SMTPConfigUnique", "SMTPssl", "SendGoodBye", "ContactInfoEnabled", "AfterSubscribeEmail", "InBoundRulesActive");
                 AddColumns(typeof(int), "SMTPServerPortnum", "SMTPServerTimeout");
+                // A new list starts inside the ranges of ListSettingsForm's port and timeout boxes.
+                Columns["SMTPServerPortnum"].DefaultValue = 25;
+                Columns["SMTPServerTimeout"].DefaultValue = 30;
             }
         }
 

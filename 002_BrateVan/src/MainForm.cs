@@ -329,8 +329,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         int affected = 0;
         System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection();
         System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand();
-        System.Data.OleDb.OleDbConnection oleDbConnection = new System.Data.OleDb.OleDbConnection();
-        System.Data.OleDb.OleDbCommand oleDbCommand = new System.Data.OleDb.OleDbCommand();
+        System.Data.OleDb.OleDbConnection oleDbConnection = null;
+        System.Data.OleDb.OleDbCommand oleDbCommand = null;
         MainForm.pendingCount = 0;
         bool useDirectSend = this.dataSet.GetEmailLookup().GetRow(0).mailsendmode == StringTable.cfl(-1023121112);
         if (this.notifyIcon1.Visible) {
@@ -349,7 +349,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 ((System.IDisposable)(creator)).Dispose();
             }
             if (listRow.ExternalDBList) {
-                oleDbConnection.ConnectionString = listRow.ExternalDBConnectionString;
+                oleDbConnection = new System.Data.OleDb.OleDbConnection(listRow.ExternalDBConnectionString);
+                oleDbCommand = new System.Data.OleDb.OleDbCommand();
             } else {
                 sqlConnection.ConnectionString = BrateVan.Properties.Settings.Default.DorleLorConnectionString;
             }
