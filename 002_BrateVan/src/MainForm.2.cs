@@ -48,8 +48,9 @@ public sealed partial class MainForm : Form
 		int affected = 0;
 		SqlConnection sqlConnection = new SqlConnection();
 		SqlCommand sqlCommand = new SqlCommand();
-		OleDbConnection oleConnection = new OleDbConnection();
-		OleDbCommand oleCommand = new OleDbCommand();
+		// OLE DB objects only for external lists: Mono has no OLE DB and fails on making them.
+		OleDbConnection oleConnection = null;
+		OleDbCommand oleCommand = null;
 		pendingCount = 0;
 		bool useDomainSmtp = dataSet.GetEmailLookup().GetRow(0).mailsendmode == StringTable.Get(-1023121112);
 		if ( notifyIcon1.Visible)
@@ -72,7 +73,8 @@ public sealed partial class MainForm : Form
 				}
 				if ( list.ExternalDBList)
 				{
-					oleConnection.ConnectionString = list.ExternalDBConnectionString;
+					oleConnection = new OleDbConnection( list.ExternalDBConnectionString);
+					oleCommand = new OleDbCommand();
 				}
 				else
 				{

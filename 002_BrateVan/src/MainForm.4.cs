@@ -221,11 +221,12 @@ public sealed partial class MainForm : Form
                 abortRequested = true;
             }
 
-            OleDbConnection cn = new OleDbConnection();
+            // The OLE DB connection only for external lists: Mono has no OLE DB and fails on making it.
+            OleDbConnection cn = null;
             SqlConnection cns = new SqlConnection();
             if (araw.ExternalDBList)
             {
-                cn.ConnectionString = araw.ExternalDBConnectionString;
+                cn = new OleDbConnection(araw.ExternalDBConnectionString);
                 extrafieldswithname = araw.ExternalDBEmailFieldName;
                 // Table qualifiers are added only for external lists, after the query text is
                 // final.
