@@ -33,8 +33,9 @@ internal static class Program
     }
 
     private static readonly Dictionary<string, string> Passwords = new Dictionary<string, string>();
-    private static readonly Dictionary<string, Record> Campaigns = new Dictionary<string, Record>();
-    private static readonly Dictionary<string, Record> Templates = new Dictionary<string, Record>();
+    // Keyed by user and the program's own id (a decimal key: 7 and 7.0 are the same id).
+    private static readonly Dictionary<(string, decimal), Record> Campaigns = new Dictionary<(string, decimal), Record>();
+    private static readonly Dictionary<(string, decimal), Record> Templates = new Dictionary<(string, decimal), Record>();
     private static readonly List<Record> Links = new List<Record>();
     private static readonly List<Unsubscribe> Unsubscribes = new List<Unsubscribe>();
     private static decimal lastId;
@@ -83,14 +84,17 @@ internal static class Program
         return Passwords.TryGetValue(Text(call, "sUserName"), out password) && password == Text(call, "sPassword");
     }
 
-    private static string Key(XElement call, string id)
+    private static (string, decimal) Key(XElement call, string id)
     {
-        return Text(call, "sUserName") + "/" + Number(call, id);
+        return (Text(call, "sUserName"), Number(call, id));
     }
 
-    private static Record Find(Dictionary<string, Record> records, string owner, decimal id)
+    /// <summary>The record under the service's own id, if the user owns it (and, for a template, the campaign
+    /// under the service's id that the call names holds it).</summary>
+    private static Record Find(Dictionary<(string, decimal), Record> records, XElement call, string id, string campaign = null)
     {
-        return records.Values.FirstOrDefault(r => r.Owner == owner && r.Id == id);
+        return SignedIn(call) ? records.Values.FirstOrDefault(r => r.Owner == Text(call, "sUserName") && r.Id == Number(call, id)
+            && (campaign == null || r.Parent == Number(call, campaign))) : null;
     }
 
     private static void Answer(string operation, XElement call, XElement response)
@@ -112,7 +116,7 @@ internal static class Program
                 bool ok = SignedIn(call);
                 if (ok)
                 {
-                    string key = Key(call, "dlsCampaignRecordID");
+                    (string, decimal) key = Key(call, "dlsCampaignRecordID");
                     if (!Campaigns.ContainsKey(key)) Campaigns[key] = new Record { Id = ++lastId, Owner = user };
                     Campaigns[key].Name = Text(call, "sCampaignName");
                 }
@@ -121,13 +125,13 @@ internal static class Program
             }
             case "CreateModifyTemplate":
             {
-                Record campaign;
+                Record campaign = null;
                 bool ok = SignedIn(call) && Campaigns.TryGetValue(Key(call, "dlsCampaignRecordID"), out campaign);
                 if (ok)
                 {
-                    string key = Key(call, "dlsTemplateRecordID");
+                    (string, decimal) key = Key(call, "dlsTemplateRecordID");
                     if (!Templates.ContainsKey(key)) Templates[key] = new Record { Id = ++lastId, Owner = user };
-                    Templates[key].Parent = Campaigns[Key(call, "dlsCampaignRecordID")].Id;
+                    Templates[key].Parent = campaign.Id;
                     Templates[key].Name = Text(call, "sTemplateName");
                 }
                 response.Add(new XElement(result, ok));
@@ -135,7 +139,7 @@ internal static class Program
             }
             case "CreateModifyTemplateLinks":
             {
-                Record template = SignedIn(call) ? Find(Templates, user, Number(call, "dlsaTemplateRecordID")) : null;
+                Record template = Find(Templates, call, "dlsaTemplateRecordID", "dlsaCampaignRecordID");
                 List<string> encoded = new List<string>();
                 if (template != null)
                 {
@@ -167,20 +171,22 @@ internal static class Program
             case "UpdateCampaignMailedCount":
             {
                 bool campaign = operation == "UpdateCampaignMailedCount";
-                Record found = SignedIn(call) ? Find(campaign ? Campaigns : Templates, user, Number(call, campaign ? "dlsaCampaignRecordID" : "dlsaTemplateRecordID")) : null;
+                Record found = campaign ? Find(Campaigns, call, "dlsaCampaignRecordID") : Find(Templates, call, "dlsaTemplateRecordID", "dlsaCampaignRecordID");
                 if (found != null) found.Mailed = Number(call, "dTotalMailed");
                 response.Add(new XElement(result, found == null ? -1 : 0));
                 break;
             }
             case "UpdateNewLSTemplateID":
             {
-                Record found = null;
-                if (SignedIn(call) && Templates.TryGetValue(Key(call, "dOldlsTemplateRecordID"), out found))
+                Record found, campaign;
+                bool moved = SignedIn(call) && Campaigns.TryGetValue(Key(call, "dlsCampaignRecordID"), out campaign)
+                    && Templates.TryGetValue(Key(call, "dOldlsTemplateRecordID"), out found) && found.Parent == campaign.Id;
+                if (moved)
                 {
+                    Templates[Key(call, "dNewlsTemplateRecordID")] = Templates[Key(call, "dOldlsTemplateRecordID")];
                     Templates.Remove(Key(call, "dOldlsTemplateRecordID"));
-                    Templates[Key(call, "dNewlsTemplateRecordID")] = found;
                 }
-                response.Add(new XElement(result, found == null ? -1 : 0));
+                response.Add(new XElement(result, moved ? 0 : -1));
                 break;
             }
             case "ProcessEmailUnSubscribe":
@@ -192,13 +198,15 @@ internal static class Program
             {
                 Record campaign = null;
                 if (SignedIn(call)) Campaigns.TryGetValue(Key(call, "dlsCampaignRecordID"), out campaign);
-                List<Unsubscribe> waiting = Unsubscribes.Where(u => campaign != null && u.Campaign == campaign.Id && !u.Fetched).ToList();
+                // Waiting: not yet fetched with lGetNew, which fetches only those; without it, all of the campaign's.
+                bool all = operation == "GetWaitingUnSubscribes" && Text(call, "lGetNew") != "true";
+                List<Unsubscribe> waiting = Unsubscribes.Where(u => campaign != null && u.Campaign == campaign.Id && (all || !u.Fetched)).ToList();
                 if (operation == "IsWaitingUnSubscribes")
                 {
                     response.Add(new XElement(result, waiting.Count > 0));
                     break;
                 }
-                if (Text(call, "lGetNew") == "true") waiting.ForEach(u => u.Fetched = true);
+                waiting.ForEach(u => u.Fetched = true);
                 response.Add(new XElement(result, WaitingTable(waiting)));
                 break;
             }
