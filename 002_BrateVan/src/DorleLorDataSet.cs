@@ -325,7 +325,7 @@ namespace BrateVan {
                     "DefaultBodyTextMembersJoining", "DefaultBodyTextMembersVerifying", "SubscribeSubjectText", "UnsubscribeSubjectText", "MembershipVerificationSubjectText",
                     "SubscribeLoadMessage", "InBoundEmailAddress", "InBoundUnsubscribeEmail", "InBoundSubscribeEmail", "InBoundVerifyEmail", "UnsubscribeSubject",
                     "SubscribeSubject", "VerificationSubject", "LoadMessage", "ExternalDBMessage");
-                AddColumns(typeof(bool), "CCEF", "DoubleOptIn", "ExternalDBImplementCustomQuery", "LSAnalyticsAutomaticHandling", "LSAnalyticsUseLSAMembership",
+                AddColumns(typeof(bool), "DoubleOptIn", "ExternalDBImplementCustomQuery", "LSAnalyticsAutomaticHandling", "LSAnalyticsUseLSAMembership",
                     "LSAnalyticsUseLSASite", "SMTPConfigGlobal", "SMTPConfigUnique", "SMTPssl", "SendGoodBye", "ContactInfoEnabled", "AfterSubscribeEmail", "InBoundRulesActive");
                 AddColumns(typeof(int), "SMTPServerPortnum", "SMTPServerTimeout");
                 // A new list starts inside the ranges of ListSettingsForm's port and timeout boxes.
@@ -341,7 +341,7 @@ namespace BrateVan {
             public decimal RecordID { get => Get<decimal>(-1023137285); set => Set(-1023137285, value); }
             public string ListName { get => Get<string>(-1023095280); set => Set(-1023095280, value); }
             public bool ExternalDBList { get => Get<bool>(-1023110945); set => Set(-1023110945, value); }
-            public bool CCEF { get => Get<bool>("CCEF"); set => this["CCEF"] = value; }
+            public bool CCEF { get => Get<bool>("ContactInfoEnabled"); set => this["ContactInfoEnabled"] = value; }
             public string ContactInfoText { get => Get<string>("ContactInfoText"); set => this["ContactInfoText"] = value; }
             public string ContactInfoHtml { get => Get<string>("ContactInfoHtml"); set => this["ContactInfoHtml"] = value; }
             public string DefaultEmailAddressForBounces { get => Get<string>("DefaultEmailAddressForBounces"); set => this["DefaultEmailAddressForBounces"] = value; }

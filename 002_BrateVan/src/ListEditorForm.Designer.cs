@@ -10,6 +10,7 @@ partial class ListEditorForm {
     private System.Windows.Forms.DataGridViewTextBoxColumn templateNameColumn;
     private System.Windows.Forms.DataGridViewTextBoxColumn subjectColumn;
     private System.Windows.Forms.BindingSource templateBindingSource;
+    private System.Windows.Forms.Button btnNewTemplate;
     private System.Windows.Forms.Button btnEditTemplate;
     private System.Windows.Forms.Button btnInbound;
     private System.Windows.Forms.Label lblMessage;
@@ -34,6 +35,7 @@ partial class ListEditorForm {
         templateNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         subjectColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         templateBindingSource = new System.Windows.Forms.BindingSource(components);
+        btnNewTemplate = new System.Windows.Forms.Button();
         btnEditTemplate = new System.Windows.Forms.Button();
         btnInbound = new System.Windows.Forms.Button();
         lblMessage = new System.Windows.Forms.Label();
@@ -105,7 +107,6 @@ partial class ListEditorForm {
         templateGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             templateNameColumn,
             subjectColumn});
-        templateGrid.DataSource = templateBindingSource;
         templateGrid.Location = new System.Drawing.Point(15, 286);
         templateGrid.MultiSelect = false;
         templateGrid.Name = "templateGrid";
@@ -128,13 +129,24 @@ partial class ListEditorForm {
         subjectColumn.HeaderText = "Subject";
         subjectColumn.Name = "subjectColumn";
         // 
+        // btnNewTemplate
+        // 
+        btnNewTemplate.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+        btnNewTemplate.Location = new System.Drawing.Point(627, 286);
+        btnNewTemplate.Name = "btnNewTemplate";
+        btnNewTemplate.Size = new System.Drawing.Size(115, 23);
+        btnNewTemplate.TabIndex = 6;
+        btnNewTemplate.Text = "New template...";
+        btnNewTemplate.UseVisualStyleBackColor = true;
+        btnNewTemplate.Click += new System.EventHandler(this.btnNewTemplate_Click);
+        // 
         // btnEditTemplate
         // 
         btnEditTemplate.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-        btnEditTemplate.Location = new System.Drawing.Point(627, 286);
+        btnEditTemplate.Location = new System.Drawing.Point(627, 315);
         btnEditTemplate.Name = "btnEditTemplate";
         btnEditTemplate.Size = new System.Drawing.Size(115, 23);
-        btnEditTemplate.TabIndex = 6;
+        btnEditTemplate.TabIndex = 7;
         btnEditTemplate.Text = "Edit template...";
         btnEditTemplate.UseVisualStyleBackColor = true;
         btnEditTemplate.Click += new System.EventHandler(this.btnEditTemplate_Click);
@@ -142,10 +154,10 @@ partial class ListEditorForm {
         // btnInbound
         // 
         btnInbound.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-        btnInbound.Location = new System.Drawing.Point(627, 315);
+        btnInbound.Location = new System.Drawing.Point(627, 344);
         btnInbound.Name = "btnInbound";
         btnInbound.Size = new System.Drawing.Size(115, 23);
-        btnInbound.TabIndex = 7;
+        btnInbound.TabIndex = 8;
         btnInbound.Text = "Inbound settings...";
         btnInbound.UseVisualStyleBackColor = true;
         btnInbound.Click += new System.EventHandler(this.btnInbound_Click);
@@ -156,7 +168,7 @@ partial class ListEditorForm {
         lblMessage.Location = new System.Drawing.Point(12, 435);
         lblMessage.Name = "lblMessage";
         lblMessage.Size = new System.Drawing.Size(600, 30);
-        lblMessage.TabIndex = 8;
+        lblMessage.TabIndex = 9;
         // 
         // btnClose
         // 
@@ -165,7 +177,7 @@ partial class ListEditorForm {
         btnClose.Location = new System.Drawing.Point(667, 439);
         btnClose.Name = "btnClose";
         btnClose.Size = new System.Drawing.Size(75, 23);
-        btnClose.TabIndex = 9;
+        btnClose.TabIndex = 10;
         btnClose.Text = "Close";
         btnClose.UseVisualStyleBackColor = true;
         // 
@@ -179,6 +191,7 @@ partial class ListEditorForm {
         this.Controls.Add(lblMessage);
         this.Controls.Add(btnInbound);
         this.Controls.Add(btnEditTemplate);
+        this.Controls.Add(btnNewTemplate);
         this.Controls.Add(templateGrid);
         this.Controls.Add(lblTemplates);
         this.Controls.Add(btnViewRecord);

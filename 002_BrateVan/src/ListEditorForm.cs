@@ -49,10 +49,16 @@ public sealed partial class ListEditorForm : Form {
             lblMessage.Text = ex.Message;
         }
         subscriberBindingSource.DataSource = subscribers;
+        LoadTemplates();
+    }
+
+    private void LoadTemplates() {
         using (CampaignDataLoader adapter = new CampaignDataLoader()) {
             templates = adapter.GetTemplatesDataTable(listRow.RecordID, "Campaign");
         }
         templateBindingSource.DataSource = templates;
+        // Bound once the binding source has a table: Mono's grid looks up its columns' properties only then.
+        templateGrid.DataSource = templateBindingSource;
     }
 
     private void btnSettings_Click(object sender, EventArgs e) {
@@ -76,6 +82,25 @@ public sealed partial class ListEditorForm : Form {
         }
     }
 
+    private void btnNewTemplate_Click(object sender, EventArgs e) {
+        string name;
+        using (InputDialog dialog = new InputDialog()) {
+            dialog.Text = "New template";
+            if (dialog.ShowDialog() != DialogResult.OK) {
+                return;
+            }
+            name = dialog.inputTextBox.Text;
+        }
+        // Made as ListSettingsForm makes the system templates, as a campaign template of this list.
+        using (CampaignDataLoader adapter = new CampaignDataLoader()) {
+            adapter.Insert(name, DateTime.Now, "System", "System", listRow.RecordID, string.Empty, string.Empty, 0, "System", 0, false, "System", "Campaign", string.Empty, string.Empty, false, DateTime.Now, DateTime.Now, "System", string.Empty, string.Empty, string.Empty, new decimal(0), false, string.Empty);
+        }
+        LoadTemplates();
+        // The templates are read in RecordID order, so the new one is the last.
+        templateBindingSource.MoveLast();
+        btnEditTemplate_Click(sender, e);
+    }
+
     private void btnEditTemplate_Click(object sender, EventArgs e) {
         if (templateBindingSource.Current == null) {
             return;
@@ -89,8 +114,14 @@ public sealed partial class ListEditorForm : Form {
                     adapter.Update(templates);
                 }
                 templatesChanged = true;
-                // Lists tracked by the analytics service get the saved template's links rewritten.
-                if (listRow.LSAnalyticsAutomaticHandling) AppUtilities.RunCampaignSync(listRow.RecordID, Convert.ToDecimal(row["RecordID"]));
+                // Lists tracked by the analytics service get the saved template's links rewritten, and
+                // the rewritten bodies are copied into the row and saved with it.
+                if (listRow.LSAnalyticsAutomaticHandling) {
+                    AppUtilities.LoadCampaignBodies(row);
+                    using (CampaignDataLoader adapter = new CampaignDataLoader()) {
+                        adapter.Update(templates);
+                    }
+                }
             } else {
                 row.CancelEdit();
             }
@@ -107,6 +138,8 @@ public sealed partial class ListEditorForm : Form {
                 using (CampaignDataLoader adapter = new CampaignDataLoader()) {
                     adapter.Update(templates);
                 }
+                // The column rules are read by the form's Load with the same two ids.
+                inbound.SaveColumnRules(Convert.ToInt32(listRow.RecordID), Convert.ToInt32(row["listid"].ToString()));
             } else {
                 row.RejectChanges();
             }

@@ -26,6 +26,11 @@ public class ListFormsTests
             subscribeShown = Private.Get<TabControlPanel>(dialog, "tabControlPanel_Subscribe").Visible;
             Private.Get<TextBox>(dialog, "textBox_InBoundRules_MailServer").Text = "smtp.example.org";
             Private.Get<NumericUpDown>(dialog, "textBox_InBoundRules_SSLPortNum").Value = 587;
+            // Ticked as a user does: the box takes the focus, then the OK button.
+            CheckBox contactInfo = Private.Get<CheckBox>(dialog, "checkBox_ContactInfo");
+            contactInfo.Select();
+            contactInfo.Checked = true;
+            Private.Get<Button>(dialog, "button_OK").Select();
             Private.Get<Button>(dialog, "button_OK").PerformClick();
             return true;
         }))
@@ -40,6 +45,46 @@ public class ListFormsTests
             Assert.False(subscribeShown);
             Assert.Equal("smtp.example.org", list.SMTPServerAddress);
             Assert.Equal(587, list.SMTPServerPortnum);
+            // The senders read the contact-info box's value as CCEF.
+            Assert.True(list.CCEF);
+        }
+    }
+
+    [Fact]
+    public void ANewTemplateOfTheListEditorIsACampaignTemplateOfTheListAndOpensInTheEditor()
+    {
+        DorleLorDataSet.ListsDataTable lists = new DorleLorDataSet.ListsDataTable();
+        DorleLorDataSet.ListsRow list = (DorleLorDataSet.ListsRow)lists.NewRow();
+        list.RecordID = 41;
+        list.ListName = "Autumn offers";
+        lists.Rows.Add(list);
+        string edited = null;
+        using (Dialogs dialogs = new Dialogs(dialog =>
+        {
+            if (dialog is InputDialog)
+            {
+                Private.Get<TextBox>(dialog, "inputTextBox").Text = "October";
+                Private.Get<Button>(dialog, "btnOK").PerformClick();
+                return true;
+            }
+            edited = dialog is ListEditorForm2 ? dialog.Text : null;
+            dialog.Close();
+            return true;
+        }))
+        using (ListEditorForm form = new ListEditorForm(list))
+        {
+            form.Show();
+            Application.DoEvents();
+            Private.Get<Button>(form, "btnNewTemplate").PerformClick();
+            Assert.Equal("Template October - List Autumn offers", edited);
+
+            // The mailing task reads the list's templates of type "Campaign".
+            using (CampaignDataLoader adapter = new CampaignDataLoader())
+            {
+                DataRow made = (DataRow)Assert.Single(adapter.GetTemplatesDataTable(41m, "Campaign").Rows);
+                Assert.Equal("October", made["TemplateName"]);
+                Assert.Equal(made["RecordID"], ((DataRowView)Private.Get<BindingSource>(form, "templateBindingSource").Current)["RecordID"]);
+            }
         }
     }
 
