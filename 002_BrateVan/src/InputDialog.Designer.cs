@@ -1,6 +1,6 @@
 partial class InputDialog {
     private System.ComponentModel.IContainer components;
-    private System.Windows.Forms.Label lblInput;
+    internal System.Windows.Forms.Label lblInput;
     internal System.Windows.Forms.TextBox inputTextBox;
     private System.Windows.Forms.Button btnOK;
     private System.Windows.Forms.Button btnCancel;

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-public sealed partial class InputDialog : Form {
+public partial class InputDialog : Form {
     /// <summary>
     /// Asks for one line of text in inputTextBox; OK accepts it.
     /// </summary>

@@ -2,7 +2,7 @@ partial class ListEditForm {
     private System.ComponentModel.IContainer components;
     internal CampaignComposer itemList;
     private System.Windows.Forms.Panel buttonPanel;
-    private System.Windows.Forms.Button btnOK;
+    internal System.Windows.Forms.Button btnOK;
     private System.Windows.Forms.Button btnCancel;
 
     protected override void Dispose(bool disposing) {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 /// Edits an HTML and a text body in a CampaignComposer (itemList); the caller fills the composer
 /// before ShowDialog and reads it back on OK.
 /// </summary>
-public sealed partial class ListEditForm : Form {
+public partial class ListEditForm : Form {
     public ListEditForm() {
         InitializeComponent();
     }

@@ -6,11 +6,13 @@ using System.Windows.Forms;
 /// Edits a template row of a list in a CampaignComposer. OK writes the composer's values back
 /// into the row through the row view; the caller ends or cancels that edit and saves the table.
 /// </summary>
-public sealed partial class ListEditorForm2 : Form {
+public sealed class ListEditorForm2 : ListEditForm {
     private readonly DataRowView row;
 
     public ListEditorForm2(DataRowView row, int listId, DataGridViewColumnCollection columns, DataTable table, BrateVan.DorleLorDataSet.ListsRow listRow) {
-        InitializeComponent();
+        this.Name = "ListEditorForm2";
+        this.Text = "Edit template";
+        btnOK.Click += new EventHandler(this.btnOK_Click);
         this.row = row;
         itemList.SetCampaignId(listId);
         itemList.SetSourceColumns(columns);

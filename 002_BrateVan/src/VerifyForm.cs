@@ -1,10 +1,16 @@
 using System.Windows.Forms;
 
-public sealed partial class VerifyForm : Form {
-    /// <summary>
-    /// Edits one value in DataTextBox; OK accepts it.
-    /// </summary>
+/// <summary>
+/// InputDialog with its own captions: edits one value in DataTextBox; OK accepts it.
+/// </summary>
+public sealed class VerifyForm : InputDialog {
     public VerifyForm() {
-        InitializeComponent();
+        lblInput.Text = "Value:";
+        this.Name = "VerifyForm";
+        this.Text = "Edit value";
+    }
+
+    internal TextBox DataTextBox {
+        get { return inputTextBox; }
     }
 }
