@@ -45,6 +45,7 @@ namespace SolnoFen
         private static Color _TransparentKey;
         private static Form _Current;
         private static System.Windows.Forms.Timer _SplashTimer;
+        private static readonly ManualResetEvent _SplashLoaded = new ManualResetEvent(false);
 
         public Image FormBackgroundImage
         {
@@ -286,6 +287,12 @@ namespace SolnoFen
 
                 if (controls.Length > 0)
                 {
+                    // Marshal this call if needed from another thread
+                    if (controls[0].InvokeRequired)
+                    {
+                        return controls[0].Invoke(new Func<string, string, Object>(GetControlProperty), new Object[] {controlName, propertyName});
+                    }
+
                     // Get the type of the control
                     Type type = controls[0].GetType();
 
@@ -335,6 +342,12 @@ namespace SolnoFen
         {
             if (Current != null)
             {
+                // Wait until the form has loaded on the splash thread
+                if (_SplashScreenThread != null)
+                {
+                    _SplashLoaded.WaitOne();
+                }
+
                 // Marshal this call if needed from another thread
                 if (Current.InvokeRequired)
                 {
@@ -404,6 +417,8 @@ namespace SolnoFen
                 _SplashTimer.Tick += SplashTimer_Tick;
                 _SplashTimer.Start();
             }
+
+            _SplashLoaded.Set();
         }
 
         private void HideSplash()
