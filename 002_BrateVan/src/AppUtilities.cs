@@ -24,6 +24,7 @@ internal sealed partial class AppUtilities {
     // REGEX Options
     public static readonly RegexOptions RegexFlags = RegexOptions.Singleline | RegexOptions.IgnorePatternWhitespace;
     private static ProgressForm sp = null;
+    private static readonly ManualResetEvent spReady = new ManualResetEvent(false);
 
     private static string[] templateKeys;
 
@@ -87,7 +88,7 @@ internal sealed partial class AppUtilities {
 
         try {
 
-            strURL = strReferer.Substring(strReferer.IndexOf(@"://") + 1);
+            strURL = strReferer.IndexOf(@"://") == -1 ? strReferer : strReferer.Substring(strReferer.IndexOf(@"://") + 3);
             string[] addresses = DnsNative.GetMxRecords(strURL);
 
             foreach (string address in addresses) {
@@ -1072,8 +1073,23 @@ internal sealed partial class AppUtilities {
 
     private static void ThreadProc() {
         sp = new ProgressForm();
+        sp.Load += delegate { spReady.Set(); };
 
         System.Windows.Forms.Application.Run(sp);
+    }
+
+
+    private static void StepProgress(string message) {
+        ProgressForm form = sp;
+        form.Invoke(new MethodInvoker(delegate {
+            form.loadingProgress.PerformStep();
+            form.MessageLabel.Text = message;
+        }));
+    }
+
+
+    private static string EscapeExpressionValue(string value) {
+        return value.Replace("\\", "\\\\").Replace("'", "\\'");
     }
 
 
@@ -1428,10 +1444,10 @@ internal sealed partial class AppUtilities {
 
     internal static int RunCampaignSync(decimal campaignId, decimal templateRecordId = -1) {
 
-        sp = null;
+        spReady.Reset();
         Thread thread = new Thread(new ThreadStart(ThreadProc));
         thread.Start();
-        while (sp == null) Thread.Sleep(10);
+        spReady.WaitOne();
 
         BrateVan.ServiceReference1.ServiceClient client = new BrateVan.ServiceReference1.ServiceClient();
 
@@ -1445,13 +1461,11 @@ internal sealed partial class AppUtilities {
             string strEmailField = StringTable.cfl(-1023133246);
             bool booUseMembership = false;
 
-            sp.loadingProgress.PerformStep();
-            sp.MessageLabel.Text = StringTable.cfl(-1023093337);
+            StepProgress(StringTable.cfl(-1023093337));
 
             if (!client.IsUserExist(strUser)) client.CreateUser(strUser, strPass, AppState.EmailAddress);
 
-            sp.loadingProgress.PerformStep();
-            sp.MessageLabel.Text = StringTable.cfl(-1023093378);
+            StepProgress(StringTable.cfl(-1023093378));
 
             using (CampaignCreator creator = new CampaignCreator()) {
                 using (DorleLorDataSet.ListsDataTable lists = creator.GetDataByAmount(campaignId)) {
@@ -1469,8 +1483,7 @@ internal sealed partial class AppUtilities {
                 }
             }
 
-            sp.loadingProgress.PerformStep();
-            sp.MessageLabel.Text = StringTable.cfl(-1023093440);
+            StepProgress(StringTable.cfl(-1023093440));
 
             using (CampaignDataLoader loader = new CampaignDataLoader()) {
                 using (DorleLorDataSet.TemplateTable templates = loader.GetTemplatesDataTable(campaignId, StringTable.cfl(-1023131734))) {
@@ -1488,8 +1501,7 @@ internal sealed partial class AppUtilities {
                 }
             }
 
-            sp.loadingProgress.PerformStep();
-            sp.MessageLabel.Text = StringTable.cfl(-1023093020);
+            StepProgress(StringTable.cfl(-1023093020));
 
             client.Close();
             return 0;
@@ -1677,7 +1689,7 @@ internal sealed partial class AppUtilities {
             foreach (Match match in matches) {
                 string strColumn = match.ToString();
                 if (row.Table.Columns[strColumn].DataType == Type.GetType(StringTable.cfl(-1023130205)))
-                    strExpression = strExpression.Replace(StringTable.cfl(-1023094358) + strColumn + StringTable.cfl(-1023109235), StringTable.cfl(-1023134385) + row[strColumn].ToString() + StringTable.cfl(-1023134385));
+                    strExpression = strExpression.Replace(StringTable.cfl(-1023094358) + strColumn + StringTable.cfl(-1023109235), StringTable.cfl(-1023134385) + EscapeExpressionValue(row[strColumn].ToString()) + StringTable.cfl(-1023134385));
                 else
                     strExpression = strExpression.Replace(StringTable.cfl(-1023094358) + strColumn + StringTable.cfl(-1023109235), row[strColumn].ToString());
             }
@@ -1715,7 +1727,7 @@ internal sealed partial class AppUtilities {
             foreach (Match match in matches) {
                 string strColumn = match.ToString();
                 if (reader.GetFieldType(reader.GetOrdinal(strColumn)) == Type.GetType(StringTable.cfl(-1023130205)))
-                    strExpression = strExpression.Replace(StringTable.cfl(-1023094358) + strColumn + StringTable.cfl(-1023109235), StringTable.cfl(-1023134385) + reader[strColumn].ToString() + StringTable.cfl(-1023134385));
+                    strExpression = strExpression.Replace(StringTable.cfl(-1023094358) + strColumn + StringTable.cfl(-1023109235), StringTable.cfl(-1023134385) + EscapeExpressionValue(reader[strColumn].ToString()) + StringTable.cfl(-1023134385));
                 else
                     strExpression = strExpression.Replace(StringTable.cfl(-1023094358) + strColumn + StringTable.cfl(-1023109235), reader[strColumn].ToString());
             }
