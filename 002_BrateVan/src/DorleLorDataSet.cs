@@ -25,6 +25,7 @@ namespace BrateVan {
             DataTable mailList = Tables.Add("MailList");
             mailList.Columns.Add("ListName", typeof(string));
             mailList.Columns.Add("MailConfigID", typeof(int));
+            mailList.Columns.Add("RecordID", typeof(int));
         }
 
         /// <summary>The settings table (ConfigSettings), one row.</summary>

@@ -439,7 +439,7 @@ namespace BrateVan
 			secondaryListComboBox.Name = "bwh";
 			secondaryListComboBox.Size = new System.Drawing.Size(304, 21);
 			secondaryListComboBox.TabIndex = 67;
-			secondaryListComboBox.ValueMember = "MailConfigID";
+			secondaryListComboBox.ValueMember = "RecordID";
 			//
 			// mailListBindingSource
 			//
