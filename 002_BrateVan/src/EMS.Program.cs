@@ -190,10 +190,11 @@ static class StartupProgram
             {
                 MessageBox.Show("Error: " + ex.Message);
             }
-            // The block runs only while the main connection string names a database; it then swaps
-            // in an attached file under LocalDB, so later starts skip it unless a remote override
-            // is written back with a "database=" key.
-            if (Settings.Default.DorleLorMainDBConnectionString.ToLower().IndexOf("database=") != -1)
+            // The block runs only while the main connection string is still the shipped value naming
+            // a database; it then swaps in an attached file under LocalDB, so later starts skip it.
+            if (Settings.Default.DorleLorMainDBConnectionString.ToLower().IndexOf("database=") != -1
+                && Settings.Default.DorleLorMainDBConnectionString ==
+                    Convert.ToString(Settings.Default.Properties["DorleLorMainDBConnectionString"].DefaultValue))
             {
                 //one time only it will run only when connection string is with database = appdb
                 string connStr = Settings.Default.DorleLorMainDBConnectionString;

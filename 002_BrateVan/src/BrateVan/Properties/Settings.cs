@@ -11,7 +11,7 @@ namespace BrateVan.Properties {
     public sealed partial class Settings {
 
         [UserScopedSetting()]
-        [DefaultSettingValue("")]
+        [DefaultSettingValue("Data Source=127.0.0.1,14330;Initial Catalog=DorleLor;User ID=sa;Password=sa")]
         public string DorleLorMainDBConnectionString {
             get { return ((string)(this["DorleLorMainDBConnectionString"])); }
             set { this["DorleLorMainDBConnectionString"] = value; }
