@@ -221,7 +221,7 @@ public sealed partial class MainForm : Form
 										}
 										Lesnikowski.Mail.SimpleMailMessage header = Lesnikowski.Mail.SimpleMailMessage.ParseHeader( pop3.GetMessageHeader( messageNumber));
 										subject = header.Subject ?? string.Empty;
-										while ( header != null && subject.ToLower().IndexOf( StringTable.Get(-1023045639)) != -1)
+										if ( header != null && subject.ToLower().IndexOf( StringTable.Get(-1023045639)) != -1)
 										{
 											Thread.Sleep( 500);
 											subject = header.Subject ?? string.Empty;
@@ -1574,6 +1574,15 @@ public sealed partial class MainForm : Form
 										if ( verbose)
 										{
 											log += string.Format( StringTable.Get(-1023024956), messageNumber, ex.Message);
+										}
+									}
+									finally
+									{
+										// A statement that failed between Open and Close leaves no connection open for the next message.
+										sqlConnection.Close();
+										if ( oleConnection != null)
+										{
+											oleConnection.Close();
 										}
 									}
 									processedCount++;
