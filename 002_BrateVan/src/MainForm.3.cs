@@ -51,20 +51,20 @@ public sealed partial class MainForm : Form
 		foreach (string rawLine in MessageLines)
 		{
 			string line = rawLine.Trim();
-			if (line.ToLower().IndexOf("This is the address the message was bounced from:") != -1 && line.ToLower().IndexOf(@"^") != -1)
+			if (line.ToLower().IndexOf("this is the address the message was bounced from:") != -1 && line.ToLower().IndexOf(@"^") != -1)
 			{
 				HTMLTag = line.ToLower().Substring(line.ToLower().IndexOf(@"^"));
 				break;
 			}
 			else
 			{
-				if (line.ToLower().IndexOf("Undeliverable To:") != -1)
+				if (line.ToLower().IndexOf("undeliverable to:") != -1)
 				{
 					HTMLTag = line.ToLower().Substring(line.ToLower().IndexOf(@"^"));
-					HTMLTag = HTMLTag.Substring(0, (HTMLTag.LastIndexOf(@"^") + 2));
+					HTMLTag = HTMLTag.Substring(0, (HTMLTag.LastIndexOf(@"^") + 1));
 					break;
-				}   // if (line.ToLower().IndexOf("Undeliverable To:") != -1)
-			}   // if (line.ToLower().IndexOf("This is the address the message was bounced from:") != -1 && line.ToLower().IndexOf(@"^") != -1)
+				}   // if (line.ToLower().IndexOf("undeliverable to:") != -1)
+			}   // if (line.ToLower().IndexOf("this is the address the message was bounced from:") != -1 && line.ToLower().IndexOf(@"^") != -1)
 		}   // foreach (string rawLine in MessageLines)
 		if (HTMLTag != null && HTMLTag.StartsWith(@"^") && HTMLTag.EndsWith(@"^"))
 		{

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using BrateVan;
@@ -53,5 +54,18 @@ public class MailTests
         Assert.Equal("list@example.com", header.To.Single().Address);
         Lesnikowski.Mail.SimpleMailMessage message = Lesnikowski.Mail.SimpleMailMessage.Parse(raw);
         Assert.Equal("Please add me.", (message.TextDataString ?? message.HtmlDataString).Trim());
+    }
+
+    [Fact]
+    public void BounceNoticesGiveTheAddressAndKeyBetweenCarets()
+    {
+        // MainForm.2 hands a bounce's subject and body to ExtractDelimitedParts; both notice formats
+        // carry the subscriber's address and record key between carets.
+        MainForm form = (MainForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MainForm));
+        GC.SuppressFinalize(form);
+        foreach (string notice in new[] { "This is the address the message was bounced from: ^reader@example.com$12^", "Undeliverable To: ^reader@example.com$12^" })
+        {
+            Assert.Equal(new[] { "reader@example.com", "12" }, (string[])Private.Call(form, "ExtractDelimitedParts", "Delivery failure\n" + notice));
+        }
     }
 }
