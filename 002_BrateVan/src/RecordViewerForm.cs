@@ -40,17 +40,19 @@ public sealed partial class RecordViewerForm : Form {
     }
 
     private void DisplayRow() {
-        // Every row read dereferences Current, so the source must be non-empty; the name/data
-        // constructors leave _bindingSource null and this form then fails on Load.
-        _name = ((DataRowView)_bindingSource.Current).Row[_nameColumn].ToString();
-        _data = ((DataRowView)_bindingSource.Current).Row[StringTable.cfl(-1023133157)].ToString();
-        _content = ((DataRowView)_bindingSource.Current).Row[StringTable.cfl(-1023108418)].ToString();
+        // Every row read dereferences Current, so a given source must be non-empty; the name/data
+        // constructor leaves _bindingSource null and the passed values are shown as given.
+        if (_bindingSource != null) {
+            _name = ((DataRowView)_bindingSource.Current).Row[_nameColumn].ToString();
+            _data = ((DataRowView)_bindingSource.Current).Row[StringTable.cfl(-1023133157)].ToString();
+            _content = ((DataRowView)_bindingSource.Current).Row[StringTable.cfl(-1023108418)].ToString();
+        }
 
         // With no linked content the button is disabled, so the viewer never opens with an empty
         // body.
         btnViewContent.Enabled = _content != string.Empty;
 
-        if (((DataRowView)_bindingSource.Current).Row[StringTable.cfl(-1023134402)].ToString() == StringTable.cfl(-1023131758)) {
+        if (_bindingSource != null && ((DataRowView)_bindingSource.Current).Row[StringTable.cfl(-1023134402)].ToString() == StringTable.cfl(-1023131758)) {
             btnViewContent.Text = StringTable.cfl(-1023108478);
         } else {
             btnViewContent.Text = StringTable.cfl(-1023108505);
@@ -82,13 +84,13 @@ public sealed partial class RecordViewerForm : Form {
 
         // Both buttons are recomputed after every move, so at the first or last row the matching
         // button is disabled.
-        if (_bindingSource.Position > 0) {
+        if (_bindingSource != null && _bindingSource.Position > 0) {
             btnPrevious.Enabled = true;
         } else {
             btnPrevious.Enabled = false;
         }
 
-        if (_bindingSource.Position < _bindingSource.Count - 1) {
+        if (_bindingSource != null && _bindingSource.Position < _bindingSource.Count - 1) {
             btnNext.Enabled = true;
         } else {
             btnNext.Enabled = false;
