@@ -258,7 +258,21 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
     {
         if (ar.IsCompleted)
         {
-            tmrStep2TestSmtpServerAvailbility.Stop();
+            try
+            {
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    // Only the client currently being probed may end the wait.
+                    if (ar.AsyncState == objTCP)
+                    {
+                        tmrStep2TestSmtpServerAvailbility.Stop();
+                    }
+                }));
+            }
+            catch (InvalidOperationException)
+            {
+                // The form is already closed; there is no wait left to end.
+            }
         }
     }
 
@@ -407,7 +421,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
                     tmrStep2TestSmtpServerAvailbility.Interval = 5000;
                     tmrStep2TestSmtpServerAvailbility.Start();
-                    object dcl = new object();
+                    object dcl = objTCP;
                     objTCP.BeginConnect(strSMTPAvailableServer, 25, new AsyncCallback(OnProbeConnectCompleted), dcl);
 
                     // Waits on the UI thread without freezing the window. Sleep plus DoEvents lets
