@@ -1,4 +1,4 @@
-// The send thread of the mailing task (MainForm.4.cs starts one per MailJob).
+// The send thread of the mailing task (MainForm.MailingTask.cs starts one per MailJob).
 public sealed partial class MainForm : System.Windows.Forms.Form {
     /// <summary>
     /// Sends one message of a mailing task. A sent message counts as a success and marks its

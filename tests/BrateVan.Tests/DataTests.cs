@@ -108,7 +108,7 @@ public class DataTests : IClassFixture<DataCatalog>
         OwnCatalog.Execute("INSERT INTO InBoundRules (CampaignRecordID, RuleName, Active, rbConfigGlobal, pop3server) VALUES (7, 'off', 0, 0, 'pop.example.test')");
         OwnCatalog.Execute("INSERT INTO InBoundRules (CampaignRecordID, RuleName, Active) VALUES (8, 'other list', 1)");
 
-        // MainForm.2's inbound task reads the active rules of its list.
+        // The inbound task reads the active rules of its list.
         DorleLorDataSet.InBoundRulesDataTable rules = new EmailTemplateWriter().GetInboundRules(7);
         Assert.Equal(1, rules.RecordCount());
         DorleLorDataSet.InBoundRulesRow rule = rules.GetRow(0);

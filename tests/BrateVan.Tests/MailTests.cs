@@ -45,7 +45,7 @@ public class MailTests
     [Fact]
     public void InboundMessageSenderIsReadAsTheInboundCodeReadsIt()
     {
-        // MainForm.2's sequence: ParseHeader of the fetched header, the senders' and recipients'
+        // The inbound task's sequence: ParseHeader of the fetched header, the senders' and recipients'
         // Address, then Parse of the whole message for its text.
         string raw = "From: \"Reader\" <reader@example.com>\r\nTo: list@example.com\r\nSubject: subscribe\r\n\r\nPlease add me.\r\n";
         Lesnikowski.Mail.SimpleMailMessage header = Lesnikowski.Mail.SimpleMailMessage.ParseHeader(raw.Substring(0, raw.IndexOf("\r\n\r\n") + 4));
@@ -59,7 +59,7 @@ public class MailTests
     [Fact]
     public void BounceNoticesGiveTheAddressAndKeyBetweenCarets()
     {
-        // MainForm.2 hands a bounce's subject and body to ExtractDelimitedParts; both notice formats
+        // The inbound task hands a bounce's subject and body to ExtractDelimitedParts; both notice formats
         // carry the subscriber's address and record key between carets.
         MainForm form = (MainForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MainForm));
         GC.SuppressFinalize(form);
