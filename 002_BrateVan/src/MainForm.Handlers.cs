@@ -167,9 +167,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         string taskType = ((System.Data.DataRowView)this.accountBindingSource[index])[StringTable.cfl(-1023096101)].ToString();
         System.Threading.ParameterizedThreadStart runner;
         if (taskType == StringTable.cfl(-1023145626)) {
-            runner = this.RunScheduledTask2;
+            runner = this.RunMailingTask;
         } else if (taskType == StringTable.cfl(-1023109619)) {
-            runner = this.RunScheduledTask;
+            runner = this.RunInboundTask;
         } else if (taskType == StringTable.cfl(-1023045447)) {
             runner = this.ProcessUnsubscribeTask;
         } else {

@@ -20,7 +20,7 @@ public sealed partial class MainForm : Form
 		return value.Replace( StringTable.Get(-1023134385), StringTable.Get(-1023134409));
 	}
 
-	private void RunScheduledTask( object e)
+	private void RunInboundTask( object e)
 	{
 		int rowIndex = (int)e;
 		System.Data.DataRowView taskView = (System.Data.DataRowView)accountBindingSource[rowIndex];

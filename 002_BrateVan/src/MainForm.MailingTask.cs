@@ -15,7 +15,7 @@ public sealed partial class MainForm : Form
     /// taskGrid. Started once per task, so runningTaskCount is decremented in the finally block on
     /// every exit after the list lookup succeeds.
     /// </summary>
-    public void RunScheduledTask2(Object o)
+    public void RunMailingTask(Object o)
     {
         // First, we initialize all the parameters we are going to need for this mailing.
         int totalCount = 0;

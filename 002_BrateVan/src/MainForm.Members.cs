@@ -16,7 +16,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     private bool loadCompleted;
     // Serialises task-row and grid edits, and the sent-template marks, across task threads.
     private readonly object logLock = new object();
-    // Totals and send threads of the mailing task now running (RunScheduledTask2 and SendMail).
+    // Totals and send threads of the mailing task now running (RunMailingTask and SendMail).
     private int failedCount;
     private int successCount;
     private int activeWorkers;

@@ -285,12 +285,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 int index;
                 if ((index = this.accountBindingSource.Find(StringTable.cfl(-1023137285), taskId)) != -1) {
                     if (((System.Data.DataRowView)this.accountBindingSource[index])[StringTable.cfl(-1023096101)].ToString() == StringTable.cfl(-1023145626)) {
-                        System.Threading.Thread worker = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.RunScheduledTask2));
+                        System.Threading.Thread worker = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.RunMailingTask));
                         worker.Start(index);
                         System.Threading.Thread.Sleep(100);
                         System.Threading.Interlocked.Increment(ref MainForm.runningTaskCount);
                     } else if (((System.Data.DataRowView)this.accountBindingSource[index])[StringTable.cfl(-1023096101)].ToString() == StringTable.cfl(-1023109619)) {
-                        System.Threading.Thread worker = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.RunScheduledTask));
+                        System.Threading.Thread worker = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.RunInboundTask));
                         worker.Start(index);
                         System.Threading.Thread.Sleep(200);
                         System.Threading.Interlocked.Increment(ref MainForm.runningTaskCount);

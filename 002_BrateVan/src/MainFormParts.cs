@@ -51,7 +51,7 @@ public class ImageCell : System.Windows.Forms.DataGridViewTextBoxCell {
 }
 
 /// <summary>
-/// One message of a mailing task, as RunScheduledTask2 fills it for SendMail: the addresses and
+/// One message of a mailing task, as RunMailingTask fills it for SendMail: the addresses and
 /// bodies after merging, the subscriber row to mark as sent, and the SMTP settings to use.
 /// </summary>
 public class MailJob {
