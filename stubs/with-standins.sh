@@ -16,7 +16,7 @@ start() { # port, then the command line
     exit 1
 }
 data=$(mktemp -d)
-start 14330 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 14330 --data "$data" --schema 002_BrateVan/Database/DorleLor.sql
+start 14330 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 14330 --data "$data" --schema BrateVan/Database/DorleLor.sql
 start 18081 dotnet stubs/LicenceService/bin/Debug/net10.0/LicenceService.dll 18081
 start 18082 dotnet stubs/TrackingService/bin/Debug/net10.0/TrackingService.dll 18082
 "$@"
