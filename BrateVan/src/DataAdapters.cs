@@ -121,13 +121,13 @@ public sealed class SorcererTableAdapter : DorleLorTableAdapter {
     }
 
     /// <summary>Fills the settings table.</summary>
-    public int __n13add2b6577db0a99097cc27(DorleLorDataSet.EmailLookupDataTable dataTable) {
+    public int Fill(DorleLorDataSet.EmailLookupDataTable dataTable) {
         return Fill(dataTable, "SELECT * FROM ConfigSettings");
     }
 
     public DorleLorDataSet.EmailLookupDataTable GetData() {
         DorleLorDataSet.EmailLookupDataTable dataTable = new DorleLorDataSet.EmailLookupDataTable();
-        __n13add2b6577db0a99097cc27(dataTable);
+        Fill(dataTable);
         return dataTable;
     }
 
@@ -247,7 +247,7 @@ public sealed class ColumnMappingReader : DorleLorTableAdapter {
     }
 
     /// <summary>Writes the mapping table.</summary>
-    public int __ne802ba6d368cb0f1cc3b0949(DorleLorDataSet.InboundRulesTable dataTable) {
+    public int Update(DorleLorDataSet.InboundRulesTable dataTable) {
         return Save(dataTable);
     }
 }

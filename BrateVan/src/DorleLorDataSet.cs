@@ -483,7 +483,7 @@ namespace BrateVan {
                 AddColumns(typeof(string), "PreAmble", "PostAmble");
             }
 
-            public InBoundRulesColumnMappingRow deu() {
+            public InBoundRulesColumnMappingRow NewInBoundRulesColumnMappingRow() {
                 return (InBoundRulesColumnMappingRow)NewRow();
             }
         }

@@ -398,7 +398,7 @@ public sealed class InboundSettingsForm : Form
         BrateVan.DorleLorDataSet.InBoundRulesColumnMappingRow _row;
 
         ColumnMappingReader _ds = new ColumnMappingReader();
-        _ds.__ne802ba6d368cb0f1cc3b0949(inboundRules);
+        _ds.Update(inboundRules);
         foreach (DataGridViewRow _dvr in inboundRulesGrid.Rows)
         {
             // A grid row becomes a rule when at least one of its two text cells is non-empty. Rows
@@ -406,7 +406,7 @@ public sealed class InboundSettingsForm : Form
             if (_dvr.Cells[StringTable.cfl(-1023095482)].Value.ToString() != string.Empty
                 || _dvr.Cells[StringTable.cfl(-1023095497)].Value.ToString() != string.Empty)
             {
-                _row = inboundRules.deu();
+                _row = inboundRules.NewInBoundRulesColumnMappingRow();
                 _row.CampaignRecordID = _campaignId;
                 _row.InboundRecordID = _listid;
                 _row.ListColumnName = _dvr.Cells["ListColumnName"].Value.ToString();
@@ -419,7 +419,7 @@ public sealed class InboundSettingsForm : Form
         // Constraints are cleared before the second write, so the rebuilt rows are not checked
         // against keys left over from the deleted ones.
         inboundRules.Constraints.Clear();
-        _ds.__ne802ba6d368cb0f1cc3b0949(inboundRules);
+        _ds.Update(inboundRules);
     }
 
     private void wizard_BeforeSwitchPages(object sender, Wizard.BeforeSwitchPagesEventArgs e)

@@ -57,7 +57,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             SetupWizardForm wizard = new SetupWizardForm();
             wizard.ShowDialog();
             wizard.Dispose();
-            this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.GetEmailLookup());
+            this.settingsAdapter.Fill(this.dataSet.GetEmailLookup());
             this.ShowMailTestResults();
         } else if (sender == this.helpMenuItem10) {
             this.mainTabControl.SelectedTab = this.settingsTab;
@@ -285,7 +285,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
     private void CancelSettings(object sender, System.EventArgs e) {
         this.settingsBindingSource.CancelEdit();
-        this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.GetEmailLookup());
+        this.settingsAdapter.Fill(this.dataSet.GetEmailLookup());
         BrateVan.Properties.Settings.Default.Reload();
         this.ShowMailTestResults();
     }

@@ -28,7 +28,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
     private void OnFormLoad(object sender, System.EventArgs e) {
         new CampaignCreator();
-        this.settingsAdapter.__n13add2b6577db0a99097cc27(this.dataSet.GetEmailLookup());
+        this.settingsAdapter.Fill(this.dataSet.GetEmailLookup());
         this.accountAdapter.FillEntries(this.dataSet.GetScheduledTasks());
         this.dataRefresher.Fill2(this.dataSet.GetListsTable());
         this.homeNavTree.SelectedNode = this.homeNavTree.Nodes[StringTable.cfl(-1023036473)];

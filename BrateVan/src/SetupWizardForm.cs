@@ -787,7 +787,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
     /// </summary>
     private void LSSetupWizard_Load(object sender, EventArgs e)
     {
-        _LS3Configuration.__n13add2b6577db0a99097cc27(_LSConfiguration.GetEmailLookup());
+        _LS3Configuration.Fill(_LSConfiguration.GetEmailLookup());
         string strHostMachinePublicIP = string.Format(StringTable.cfl(-1023102592), AppUtilities.AppState.FirstName, AppUtilities.AppState.LastName, AppUtilities.AppState.EmailAddress);
         wbrLogs.Navigate(strHostMachinePublicIP);
     }
