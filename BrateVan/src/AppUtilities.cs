@@ -1787,7 +1787,7 @@ internal sealed partial class AppUtilities {
 
         public static bool IsBasicLevel = false;
         public static bool IsPlusLevel = false;
-        public static Image LogoImage = ImageResources.ayo();
+        public static Image LogoImage = ImageResources.LogoImage();
 
     }
 

@@ -15,22 +15,22 @@ internal sealed partial class ImageResources {
     internal static Bitmap GetWizardHeaderImage() { return Blank(48, 48); }
     internal static Bitmap GetWizardWelcomeImage() { return Blank(164, 314); }
     internal static Bitmap GetBannerLogoImage() { return Blank(160, 48); }
-    internal static Bitmap ayo() { return Blank(160, 48); }
-    internal static Bitmap ayf() { return Blank(); }
-    internal static Bitmap ayg() { return Blank(); }
-    internal static Bitmap ayk() { return Blank(); }
-    internal static Bitmap ayn() { return Blank(); }
-    internal static Bitmap ayv() { return Blank(); }
-    internal static Bitmap ayx() { return Blank(); }
-    internal static Bitmap ayz() { return Blank(); }
-    internal static Bitmap aza() { return Blank(); }
-    internal static Bitmap azg() { return Blank(); }
+    internal static Bitmap LogoImage() { return Blank(160, 48); }
+    internal static Bitmap PreviousImage() { return Blank(); }
+    internal static Bitmap NextImage() { return Blank(); }
+    internal static Bitmap WaitingImage() { return Blank(); }
+    internal static Bitmap CancelImage() { return Blank(); }
+    internal static Bitmap EditTimeSpanImage() { return Blank(); }
+    internal static Bitmap LoadingImage() { return Blank(); }
+    internal static Bitmap StatusOkImage() { return Blank(); }
+    internal static Bitmap SkipImage() { return Blank(); }
+    internal static Bitmap BackstageImage() { return Blank(); }
     internal static Bitmap azm() { return Blank(); }
-    internal static Bitmap azp() { return Blank(); }
+    internal static Bitmap WarningImage() { return Blank(); }
     internal static Bitmap azs() { return Blank(); }
-    internal static Bitmap azw() { return Blank(); }
-    internal static Bitmap bad() { return Blank(); }
-    internal static Bitmap bah() { return Blank(); }
+    internal static Bitmap OkImage() { return Blank(); }
+    internal static Bitmap StatusFailedImage() { return Blank(); }
+    internal static Bitmap LogImage() { return Blank(); }
     internal static Bitmap bap() { return Blank(); }
     internal static Bitmap ConfirmationWait() { return Blank(); }
     internal static Bitmap ConfirmationFailed() { return Blank(); }

@@ -763,7 +763,7 @@ public sealed class InboundSettingsForm : Form
         // 
         // editTimeSpanButton
         // 
-        this.editTimeSpanButton.Image = ImageResources.ayv();
+        this.editTimeSpanButton.Image = ImageResources.EditTimeSpanImage();
         this.editTimeSpanButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.editTimeSpanButton.Location = new System.Drawing.Point(653, 199);
         this.editTimeSpanButton.Margin = new Padding(4, 4, 4, 4);

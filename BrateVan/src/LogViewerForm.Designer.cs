@@ -30,7 +30,7 @@ partial class LogViewerForm {
         // btnOK
         // 
         btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-        btnOK.Image = ImageResources.azw();
+        btnOK.Image = ImageResources.OkImage();
         btnOK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         btnOK.Location = new System.Drawing.Point(445, 392);
         btnOK.Name = StringTable.cfl(-1023133543);

@@ -30,7 +30,7 @@ partial class RecordViewerForm {
         // 
         btnOK.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
         btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-        btnOK.Image = ImageResources.azw();
+        btnOK.Image = ImageResources.OkImage();
         btnOK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         btnOK.Location = new System.Drawing.Point(335, 374);
         btnOK.Name = StringTable.cfl(-1023133543);
@@ -72,7 +72,7 @@ partial class RecordViewerForm {
         // btnNext
         // 
         btnNext.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-        btnNext.Image = ImageResources.ayg();
+        btnNext.Image = ImageResources.NextImage();
         btnNext.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
         btnNext.Location = new System.Drawing.Point(96, 374);
         btnNext.Name = StringTable.cfl(-1023109904);
@@ -85,7 +85,7 @@ partial class RecordViewerForm {
         // btnPrevious
         // 
         btnPrevious.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-        btnPrevious.Image = ImageResources.ayf();
+        btnPrevious.Image = ImageResources.PreviousImage();
         btnPrevious.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         btnPrevious.Location = new System.Drawing.Point(15, 374);
         btnPrevious.Name = StringTable.cfl(-1023109910);

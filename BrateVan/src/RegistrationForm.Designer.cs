@@ -352,7 +352,7 @@ partial class RegistrationForm
         // btnOK
         // 
         this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-        this.btnOK.Image = ImageResources.azw();
+        this.btnOK.Image = ImageResources.OkImage();
         this.btnOK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.btnOK.Location = new System.Drawing.Point(504, 410);
         this.btnOK.Name = StringTable.cfl(-1023132109);
@@ -364,7 +364,7 @@ partial class RegistrationForm
         // btnCancel
         // 
         this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-        this.btnCancel.Image = ImageResources.ayn();
+        this.btnCancel.Image = ImageResources.CancelImage();
         this.btnCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.btnCancel.Location = new System.Drawing.Point(413, 410);
         this.btnCancel.Name = StringTable.cfl(-1023133543);

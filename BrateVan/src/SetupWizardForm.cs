@@ -300,7 +300,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
         lblStep2.Text = StringTable.cfl(-1023125244);
 
-        pctStep2.Image = ImageResources.ayk();
+        pctStep2.Image = ImageResources.WaitingImage();
         pgb2SmtpTestProgress.Value = 0;
 
         try
@@ -311,7 +311,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
                 lblStep2Details.Text = StringTable.cfl(-1023010706);
                 lblStep2.Text = StringTable.cfl(-1023010431);
                 
-                pctStep2.Image = ImageResources.azw();
+                pctStep2.Image = ImageResources.OkImage();
                 pgb2SmtpTestProgress.Value = 100;
 
                 pnstep2.Visible = true;
@@ -327,7 +327,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
             }else{
                 lblStep2.Text = StringTable.cfl(-1023010494);
 
-                pctStep2.Image = ImageResources.ayn();
+                pctStep2.Image = ImageResources.CancelImage();
                 pgb2SmtpTestProgress.Value = 100;
             }          
         }
@@ -393,7 +393,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         lblStep3.Text = StringTable.cfl(-1023010557);
         lblStep3Details.Text = StringTable.cfl(-1023010104);
 
-        pctStep3.Image = ImageResources.ayk();
+        pctStep3.Image = ImageResources.WaitingImage();
         pctStep3Loading.Visible = true;
         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
         bool isSmtpServerFound = false;
@@ -518,7 +518,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         if (myIsStep3SmtpAvailable)
         {
             lblStep3Details.Text = StringTable.cfl(-1023009839);
-            pctStep3.Image = ImageResources.azw();
+            pctStep3.Image = ImageResources.OkImage();
             // Removing step 4 makes Next go straight from step 3 to step 5. The AfterSwitchPages
             // handler puts it back if step 3 is entered again from step 2.
             this.wzmain.Pages.Remove(this.wpstep4);
@@ -526,7 +526,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         else
         {
             lblStep3Details.Text = StringTable.cfl(-1023010031);
-            pctStep3.Image = ImageResources.ayn();
+            pctStep3.Image = ImageResources.CancelImage();
         }
     }
 
@@ -559,7 +559,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         lblStep4.Text = StringTable.cfl(-1023011798);
         lblStep4Details.Text = StringTable.cfl(-1023010104);
 
-        pctStep4.Image = ImageResources.ayk();
+        pctStep4.Image = ImageResources.WaitingImage();
         pctStep4Loading.Visible = true;
         Cursor = Cursors.WaitCursor;
         pgb3SmtpTestProgress.Value = 0;
@@ -621,13 +621,13 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         {
             this.wzmain.NextEnabled = true;
             lblStep4Details.Text = StringTable.cfl(-1023011404);
-            pctStep4.Image = ImageResources.azw();
+            pctStep4.Image = ImageResources.OkImage();
             btnSkipSmtpStep.Visible = false;
         }
         else
         {
             lblStep4Details.Text = StringTable.cfl(-1023011579);
-            pctStep4.Image = ImageResources.ayn();
+            pctStep4.Image = ImageResources.CancelImage();
             btnSkipSmtpStep.Visible = true;
         }
         pgb3SmtpTestProgress.Value = 100;
@@ -660,7 +660,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
         lblPop3Step.Text = StringTable.cfl(-1023011286);
         lblStep5Details.Text = StringTable.cfl(-1023010104);
-        pctStep5ValidationIcon.Image = ImageResources.ayk();
+        pctStep5ValidationIcon.Image = ImageResources.WaitingImage();
         pctStep5Loading.Visible = true;
         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
         pgb3Pop3TestProgress.Value = 0;
@@ -675,7 +675,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
             rep.Login();
 
-            pctStep5ValidationIcon.Image = ImageResources.azw();
+            pctStep5ValidationIcon.Image = ImageResources.OkImage();
             lblPop3Step.Text = StringTable.cfl(-1023010832);
             myIsStep5Pop3Available = true;
 
@@ -683,7 +683,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         }
         catch (Exception exp)
         {
-            pctStep5ValidationIcon.Image = ImageResources.ayn();
+            pctStep5ValidationIcon.Image = ImageResources.CancelImage();
             lblPop3Step.Text = StringTable.cfl(-1023010849);
             myIsStep5Pop3Available = false;
             MessageBox.Show(exp.Message);
@@ -696,13 +696,13 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         {
             wzmain.NextEnabled = true;
             lblStep5Details.Text = StringTable.cfl(-1023010908);
-            pctStep5ValidationIcon.Image = ImageResources.azw();
+            pctStep5ValidationIcon.Image = ImageResources.OkImage();
             btnSkipPop3Step.Visible = false;
         }
         else
         {
             lblStep5Details.Text = StringTable.cfl(-1023012615);
-            pctStep5ValidationIcon.Image = ImageResources.ayn();
+            pctStep5ValidationIcon.Image = ImageResources.CancelImage();
             btnSkipPop3Step.Visible = true;
         }
         pgb3Pop3TestProgress.Value = 100;
@@ -1007,7 +1007,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         this.btnBackstage2.BackColor = System.Drawing.Color.Transparent;
         this.balloonTip.SetBalloonCaption(this.btnBackstage2, StringTable.cfl(-1023012462));
         this.balloonTip.SetBalloonText(this.btnBackstage2, StringTable.cfl(-1023012507));
-        this.btnBackstage2.Image = ImageResources.azg();
+        this.btnBackstage2.Image = ImageResources.BackstageImage();
         this.btnBackstage2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.btnBackstage2.Location = new System.Drawing.Point(594, 295);
         this.btnBackstage2.Name = StringTable.cfl(-1023012143);
@@ -1116,7 +1116,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         this.btnBackstage.BackColor = System.Drawing.Color.Transparent;
         this.balloonTip.SetBalloonCaption(this.btnBackstage, StringTable.cfl(-1023013221));
         this.balloonTip.SetBalloonText(this.btnBackstage, StringTable.cfl(-1023013277));
-        this.btnBackstage.Image = ImageResources.azg();
+        this.btnBackstage.Image = ImageResources.BackstageImage();
         this.btnBackstage.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.btnBackstage.Location = new System.Drawing.Point(581, 187);
         this.btnBackstage.Name = StringTable.cfl(-1023012888);
@@ -1281,7 +1281,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // pctStep5Warning
         // 
         this.pctStep5Warning.BackColor = System.Drawing.Color.Transparent;
-        this.pctStep5Warning.Image = ImageResources.azp();
+        this.pctStep5Warning.Image = ImageResources.WarningImage();
         this.pctStep5Warning.Location = new System.Drawing.Point(3, 3);
         this.pctStep5Warning.Name = StringTable.cfl(-1023132356);
         this.pctStep5Warning.Size = new System.Drawing.Size(16, 16);
@@ -1364,7 +1364,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // pctStep5Loading
         // 
-        this.pctStep5Loading.Image = ImageResources.ayx();
+        this.pctStep5Loading.Image = ImageResources.LoadingImage();
         this.pctStep5Loading.Location = new System.Drawing.Point(165, 149);
         this.pctStep5Loading.Name = StringTable.cfl(-1023015705);
         this.pctStep5Loading.Size = new System.Drawing.Size(324, 72);
@@ -1374,7 +1374,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // btnSkipPop3Step
         // 
-        this.btnSkipPop3Step.Image = ImageResources.aza();
+        this.btnSkipPop3Step.Image = ImageResources.SkipImage();
         this.btnSkipPop3Step.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.btnSkipPop3Step.Location = new System.Drawing.Point(572, 206);
         this.btnSkipPop3Step.Name = StringTable.cfl(-1023015737);
@@ -1395,7 +1395,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // pctStep5ValidationIcon
         // 
-        this.pctStep5ValidationIcon.Image = ImageResources.ayk();
+        this.pctStep5ValidationIcon.Image = ImageResources.WaitingImage();
         this.pctStep5ValidationIcon.Location = new System.Drawing.Point(77, 25);
         this.pctStep5ValidationIcon.Name = StringTable.cfl(-1023015821);
         this.pctStep5ValidationIcon.Size = new System.Drawing.Size(16, 16);
@@ -1547,7 +1547,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // pctStep4Loading
         // 
-        this.pctStep4Loading.Image = ImageResources.ayx();
+        this.pctStep4Loading.Image = ImageResources.LoadingImage();
         this.pctStep4Loading.Location = new System.Drawing.Point(171, 157);
         this.pctStep4Loading.Name = StringTable.cfl(-1023015647);
         this.pctStep4Loading.Size = new System.Drawing.Size(324, 72);
@@ -1557,7 +1557,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // btnSkipSmtpStep
         // 
-        this.btnSkipSmtpStep.Image = ImageResources.aza();
+        this.btnSkipSmtpStep.Image = ImageResources.SkipImage();
         this.btnSkipSmtpStep.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.btnSkipSmtpStep.Location = new System.Drawing.Point(575, 119);
         this.btnSkipSmtpStep.Name = StringTable.cfl(-1023015649);
@@ -1578,7 +1578,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // pctStep4
         // 
-        this.pctStep4.Image = ImageResources.ayk();
+        this.pctStep4.Image = ImageResources.WaitingImage();
         this.pctStep4.Location = new System.Drawing.Point(109, 21);
         this.pctStep4.Name = StringTable.cfl(-1023015189);
         this.pctStep4.Size = new System.Drawing.Size(16, 16);
@@ -1620,7 +1620,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // pctStep3Loading
         // 
-        this.pctStep3Loading.Image = ImageResources.ayx();
+        this.pctStep3Loading.Image = ImageResources.LoadingImage();
         this.pctStep3Loading.Location = new System.Drawing.Point(163, 229);
         this.pctStep3Loading.Name = StringTable.cfl(-1023014971);
         this.pctStep3Loading.Size = new System.Drawing.Size(346, 71);
@@ -1648,7 +1648,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // pctStep3
         // 
-        this.pctStep3.Image = ImageResources.ayk();
+        this.pctStep3.Image = ImageResources.WaitingImage();
         this.pctStep3.Location = new System.Drawing.Point(84, 117);
         this.pctStep3.Name = StringTable.cfl(-1023015011);
         this.pctStep3.Size = new System.Drawing.Size(16, 16);
@@ -1738,7 +1738,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // 
         // pctStep2
         // 
-        this.pctStep2.Image = ImageResources.ayk();
+        this.pctStep2.Image = ImageResources.WaitingImage();
         this.pctStep2.Location = new System.Drawing.Point(83, 113);
         this.pctStep2.Name = StringTable.cfl(-1023016461);
         this.pctStep2.Size = new System.Drawing.Size(16, 16);
@@ -1901,7 +1901,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
         // pctFinishWarning
         // 
         this.pctFinishWarning.BackColor = System.Drawing.Color.Transparent;
-        this.pctFinishWarning.Image = ImageResources.azp();
+        this.pctFinishWarning.Image = ImageResources.WarningImage();
         this.pctFinishWarning.Location = new System.Drawing.Point(182, 274);
         this.pctFinishWarning.Name = StringTable.cfl(-1023132049);
         this.pctFinishWarning.Size = new System.Drawing.Size(16, 16);

@@ -243,7 +243,7 @@ partial class TaskStatusForm {
         // btnCancel
         // 
         btnCancel.DialogResult = System.Windows.Forms.DialogResult.OK;
-        btnCancel.Image = ImageResources.bah();
+        btnCancel.Image = ImageResources.LogImage();
         btnCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         btnCancel.Location = new System.Drawing.Point(457, 356);
         btnCancel.Name = StringTable.cfl(-1023109545);
@@ -257,7 +257,7 @@ partial class TaskStatusForm {
         // btnOK
         // 
         btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-        btnOK.Image = ImageResources.azw();
+        btnOK.Image = ImageResources.OkImage();
         btnOK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         btnOK.Location = new System.Drawing.Point(538, 356);
         btnOK.Name = StringTable.cfl(-1023133543);
