@@ -20,7 +20,7 @@ partial class TaskStatusForm {
     private System.Windows.Forms.Timer refreshTimer;
     private System.Windows.Forms.Label lblTypeCaption;
     private System.Windows.Forms.Label lblType;
-    private System.Windows.Forms.Button btnCancel;
+    private System.Windows.Forms.Button btnViewLog;
 
     protected override void Dispose(bool disposing) {
         if (disposing && components != null) {
@@ -51,7 +51,7 @@ partial class TaskStatusForm {
         refreshTimer = new System.Windows.Forms.Timer(components);
         lblTypeCaption = new System.Windows.Forms.Label();
         lblType = new System.Windows.Forms.Label();
-        btnCancel = new System.Windows.Forms.Button();
+        btnViewLog = new System.Windows.Forms.Button();
         btnOK = new System.Windows.Forms.Button();
         this.SuspendLayout();
         // 
@@ -240,19 +240,19 @@ partial class TaskStatusForm {
         lblType.TabIndex = 18;
         lblType.Text = StringTable.cfl(-1023143803);
         // 
-        // btnCancel
+        // btnViewLog
         // 
-        btnCancel.DialogResult = System.Windows.Forms.DialogResult.OK;
-        btnCancel.Image = ImageResources.LogImage();
-        btnCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-        btnCancel.Location = new System.Drawing.Point(457, 356);
-        btnCancel.Name = StringTable.cfl(-1023109545);
-        btnCancel.Size = new System.Drawing.Size(75, 23);
-        btnCancel.TabIndex = 19;
-        btnCancel.Text = StringTable.cfl(-1023109562);
-        btnCancel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-        btnCancel.UseVisualStyleBackColor = true;
-        btnCancel.Click += new System.EventHandler(btnCancel_Click);
+        btnViewLog.DialogResult = System.Windows.Forms.DialogResult.OK;
+        btnViewLog.Image = ImageResources.LogImage();
+        btnViewLog.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        btnViewLog.Location = new System.Drawing.Point(457, 356);
+        btnViewLog.Name = StringTable.cfl(-1023109545);
+        btnViewLog.Size = new System.Drawing.Size(75, 23);
+        btnViewLog.TabIndex = 19;
+        btnViewLog.Text = StringTable.cfl(-1023109562);
+        btnViewLog.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+        btnViewLog.UseVisualStyleBackColor = true;
+        btnViewLog.Click += new System.EventHandler(btnViewLog_Click);
         // 
         // btnOK
         // 
@@ -273,7 +273,7 @@ partial class TaskStatusForm {
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.BackColor = System.Drawing.Color.Gainsboro;
         this.ClientSize = new System.Drawing.Size(623, 391);
-        this.Controls.Add(btnCancel);
+        this.Controls.Add(btnViewLog);
         this.Controls.Add(lblType);
         this.Controls.Add(lblTypeCaption);
         this.Controls.Add(lblStatus);

@@ -38,7 +38,7 @@ public sealed partial class TaskStatusForm : Form {
             lblFailedCaption.Text = StringTable.cfl(-1023109154);
         }
 
-        btnCancel.Visible = true;
+        btnViewLog.Visible = true;
 
         DisplayCurrentStats();
 
@@ -85,8 +85,7 @@ public sealed partial class TaskStatusForm : Form {
         Close();
     }
 
-    private void btnCancel_Click(object sender, EventArgs e) {
-        // Despite its name, this button opens the task's last log and cancels nothing.
+    private void btnViewLog_Click(object sender, EventArgs e) {
         LogViewerForm form = new LogViewerForm();
 
         form.SetBody(_sorTasksRow.LastLog);
