@@ -267,14 +267,14 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     // Settings panel (compose tab): the mail account, its tests, and the database connection.
     private void ShowMailTestResults() {
         if (this.dataSet.GetEmailLookup().GetRow(0).lastoutgoingmailtestresult) {
-            this.outgoingMailStatusImage.Image = (System.Drawing.Image)ImageResources.StatusOkImage();
+            this.outgoingMailStatusImage.Image = ImageResources.StatusOkImage();
         } else {
-            this.outgoingMailStatusImage.Image = (System.Drawing.Image)ImageResources.StatusFailedImage();
+            this.outgoingMailStatusImage.Image = ImageResources.StatusFailedImage();
         }
         if (this.dataSet.GetEmailLookup().GetRow(0).lastincomingmailtestresult) {
-            this.incomingMailStatusImage.Image = (System.Drawing.Image)ImageResources.StatusOkImage();
+            this.incomingMailStatusImage.Image = ImageResources.StatusOkImage();
         } else {
-            this.incomingMailStatusImage.Image = (System.Drawing.Image)ImageResources.StatusFailedImage();
+            this.incomingMailStatusImage.Image = ImageResources.StatusFailedImage();
         }
     }
     private void SaveSettings(object sender, System.EventArgs e) {

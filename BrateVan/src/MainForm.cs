@@ -46,14 +46,14 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             this.dataSet.GetEmailLookup().GetRow(0).dnsserver = AppUtilities.GetIpAddress();
         }
         if (this.dataSet.GetEmailLookup().GetRow(0).lastoutgoingmailtestresult) {
-            this.outgoingMailStatusImage.Image = (System.Drawing.Image)ImageResources.StatusOkImage();
+            this.outgoingMailStatusImage.Image = ImageResources.StatusOkImage();
         } else {
-            this.outgoingMailStatusImage.Image = (System.Drawing.Image)ImageResources.StatusFailedImage();
+            this.outgoingMailStatusImage.Image = ImageResources.StatusFailedImage();
         }
         if (this.dataSet.GetEmailLookup().GetRow(0).lastincomingmailtestresult) {
-            this.incomingMailStatusImage.Image = (System.Drawing.Image)ImageResources.StatusOkImage();
+            this.incomingMailStatusImage.Image = ImageResources.StatusOkImage();
         } else {
-            this.incomingMailStatusImage.Image = (System.Drawing.Image)ImageResources.StatusFailedImage();
+            this.incomingMailStatusImage.Image = ImageResources.StatusFailedImage();
         }
         this.dynamicHelpBar.Text = StringTable.cfl(-1023037899);
         this.dynamicHelp.ShowTopic(StringTable.cfl(-1023044275));

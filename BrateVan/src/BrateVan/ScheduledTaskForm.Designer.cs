@@ -230,14 +230,14 @@ namespace BrateVan
 			//
 			// wizardMail
 			//
-			((Control)(wizard)).Controls.Add((Control)(schedulePage));
-			((Control)(wizard)).Controls.Add((Control)(welcomePage));
-			((Control)(wizard)).Controls.Add((Control)(finishPage));
-			((Control)(wizard)).Controls.Add((Control)(mailOrderPage));
-			((Control)(wizard)).Controls.Add((Control)(exclusionsPage));
-			((Control)(wizard)).Controls.Add((Control)(mailConfirmPage));
+			((Control)(wizard)).Controls.Add(schedulePage);
+			((Control)(wizard)).Controls.Add(welcomePage);
+			((Control)(wizard)).Controls.Add(finishPage);
+			((Control)(wizard)).Controls.Add(mailOrderPage);
+			((Control)(wizard)).Controls.Add(exclusionsPage);
+			((Control)(wizard)).Controls.Add(mailConfirmPage);
 			wizard.Dock = System.Windows.Forms.DockStyle.Bottom;
-			wizard.HeaderImage = ((System.Drawing.Image)(ImageResources.GetWizardHeaderImage()));
+			wizard.HeaderImage = ImageResources.GetWizardHeaderImage();
             ((Control)(wizard)).Location = new System.Drawing.Point(0, 71);
 			((Control)(wizard)).Name = "wizardMail";
 			wizard.Pages.AddRange(new WizardPage[] {
@@ -249,21 +249,21 @@ namespace BrateVan
 									finishPage});
             ((Control)(wizard)).Size = new System.Drawing.Size(582, 411);
 			((Control)(wizard)).TabIndex = 0;
-			wizard.WelcomeImage = ((System.Drawing.Image)(ImageResources.GetWizardWelcomeImage()));
+			wizard.WelcomeImage = ImageResources.GetWizardWelcomeImage();
 			wizard.BeforeSwitchPages += new Wizard.BeforeSwitchPagesEventHandler(Wizard_BeforeSwitchPages);
 			wizard.AfterSwitchPages += new Wizard.AfterSwitchPagesEventHandler(Wizard_AfterSwitchPages);
 			//
 			// wg_Schedule
 			//
-			((Control)(schedulePage)).Controls.Add((Control)(firstSundayRadioButton));
-			((Control)(schedulePage)).Controls.Add((Control)(filterPanel));
-			((Control)(schedulePage)).Controls.Add((Control)(taskNameTextBox));
-			((Control)(schedulePage)).Controls.Add((Control)(taskNameLabel));
-			((Control)(schedulePage)).Controls.Add((Control)(monthlyRadioButton));
-			((Control)(schedulePage)).Controls.Add((Control)(dailyRadioButton));
-			((Control)(schedulePage)).Controls.Add((Control)(recurringLabel));
-			((Control)(schedulePage)).Controls.Add((Control)(campaignComboBox));
-			((Control)(schedulePage)).Controls.Add((Control)(campaignLabel));
+			((Control)(schedulePage)).Controls.Add(firstSundayRadioButton);
+			((Control)(schedulePage)).Controls.Add(filterPanel);
+			((Control)(schedulePage)).Controls.Add(taskNameTextBox);
+			((Control)(schedulePage)).Controls.Add(taskNameLabel);
+			((Control)(schedulePage)).Controls.Add(monthlyRadioButton);
+			((Control)(schedulePage)).Controls.Add(dailyRadioButton);
+			((Control)(schedulePage)).Controls.Add(recurringLabel);
+			((Control)(schedulePage)).Controls.Add(campaignComboBox);
+			((Control)(schedulePage)).Controls.Add(campaignLabel);
 			schedulePage.Description = "Set how often this task should run.  Click the Next button";
             ((Control)(schedulePage)).Location = new System.Drawing.Point(0, 0);
 			((Control)(schedulePage)).Name = "wg_Schedule";
@@ -285,9 +285,9 @@ namespace BrateVan
 			//
 			// filterPanel
 			//
-			filterPanel.Controls.Add((Control)(editFilterButton));
-			filterPanel.Controls.Add((Control)(filterTextBox));
-			filterPanel.Controls.Add((Control)(applyFilterCheckBox));
+			filterPanel.Controls.Add(editFilterButton);
+			filterPanel.Controls.Add(filterTextBox);
+			filterPanel.Controls.Add(applyFilterCheckBox);
 			filterPanel.Location = new System.Drawing.Point(16, 294);
 			filterPanel.Name = "bxd";
 			filterPanel.Size = new System.Drawing.Size(526, 68);
@@ -295,7 +295,7 @@ namespace BrateVan
 			//
 			// editFilterButton
 			//
-			editFilterButton.Image = ((System.Drawing.Image)(ImageResources.GetEditImage()));
+			editFilterButton.Image = ImageResources.GetEditImage();
 			editFilterButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			editFilterButton.Location = new System.Drawing.Point(442, 26);
 			editFilterButton.Name = "bxj";
@@ -401,17 +401,17 @@ namespace BrateVan
 			//
 			// wg_MailConfirm
 			//
-			((Control)(mailConfirmPage)).Controls.Add((Control)(specificListPanel));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(spamSafeCheckBox));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(startModePanel));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(startTimePicker));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(startDatePicker));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(pieceBreakLabel));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(minutesLabel));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(delayIntervalComboBox));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(delayPeriodUpDown));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(startWhenLabel));
-			((Control)(mailConfirmPage)).Controls.Add((Control)(advancedPanel));
+			((Control)(mailConfirmPage)).Controls.Add(specificListPanel);
+			((Control)(mailConfirmPage)).Controls.Add(spamSafeCheckBox);
+			((Control)(mailConfirmPage)).Controls.Add(startModePanel);
+			((Control)(mailConfirmPage)).Controls.Add(startTimePicker);
+			((Control)(mailConfirmPage)).Controls.Add(startDatePicker);
+			((Control)(mailConfirmPage)).Controls.Add(pieceBreakLabel);
+			((Control)(mailConfirmPage)).Controls.Add(minutesLabel);
+			((Control)(mailConfirmPage)).Controls.Add(delayIntervalComboBox);
+			((Control)(mailConfirmPage)).Controls.Add(delayPeriodUpDown);
+			((Control)(mailConfirmPage)).Controls.Add(startWhenLabel);
+			((Control)(mailConfirmPage)).Controls.Add(advancedPanel);
 			mailConfirmPage.Description = "Enter the parameters for starting this campaign.";
             ((Control)(mailConfirmPage)).Location = new System.Drawing.Point(0, 0);
 			((Control)(mailConfirmPage)).Name = "wg_MailConfirm";
@@ -421,9 +421,9 @@ namespace BrateVan
 			//
 			// specificListPanel
 			//
-			specificListPanel.Controls.Add((Control)(secondaryListComboBox));
-			specificListPanel.Controls.Add((Control)(secondaryListLabel));
-			specificListPanel.Controls.Add((Control)(specificListCheckBox));
+			specificListPanel.Controls.Add(secondaryListComboBox);
+			specificListPanel.Controls.Add(secondaryListLabel);
+			specificListPanel.Controls.Add(specificListCheckBox);
 			specificListPanel.Location = new System.Drawing.Point(13, 306);
 			specificListPanel.Name = "bwg";
 			specificListPanel.Size = new System.Drawing.Size(526, 55);
@@ -479,8 +479,8 @@ namespace BrateVan
 			//
 			// startModePanel
 			//
-			startModePanel.Controls.Add((Control)(startNowRadioButton));
-			startModePanel.Controls.Add((Control)(scheduledStartRadioButton));
+			startModePanel.Controls.Add(startNowRadioButton);
+			startModePanel.Controls.Add(scheduledStartRadioButton);
 			startModePanel.Location = new System.Drawing.Point(16, 114);
 			startModePanel.Name = "bvi";
 			startModePanel.Size = new System.Drawing.Size(526, 63);
@@ -590,13 +590,13 @@ namespace BrateVan
 			//
 			// advancedPanel
 			//
-			advancedPanel.Controls.Add((Control)(pauseLabel));
-			advancedPanel.Controls.Add((Control)(pauseUpDown));
-			advancedPanel.Controls.Add((Control)(pauseEveryLabel));
-			advancedPanel.Controls.Add((Control)(advancedLabel));
-			advancedPanel.Controls.Add((Control)(maxToMailLabel));
-			advancedPanel.Controls.Add((Control)(maxToMailUpDown));
-			advancedPanel.Controls.Add((Control)(limitMailingCheckBox));
+			advancedPanel.Controls.Add(pauseLabel);
+			advancedPanel.Controls.Add(pauseUpDown);
+			advancedPanel.Controls.Add(pauseEveryLabel);
+			advancedPanel.Controls.Add(advancedLabel);
+			advancedPanel.Controls.Add(maxToMailLabel);
+			advancedPanel.Controls.Add(maxToMailUpDown);
+			advancedPanel.Controls.Add(limitMailingCheckBox);
 			advancedPanel.Location = new System.Drawing.Point(16, 236);
 			advancedPanel.Name = "bxa";
 			advancedPanel.Size = new System.Drawing.Size(539, 67);
@@ -697,10 +697,10 @@ namespace BrateVan
 			//
 			// wg_Exclusions
 			//
-			((Control)(exclusionsPage)).Controls.Add((Control)(excludeSecondaryCheckBox));
-			((Control)(exclusionsPage)).Controls.Add((Control)(exclusionNoteLabel));
-			((Control)(exclusionsPage)).Controls.Add((Control)(excludedEmailsLabel));
-			((Control)(exclusionsPage)).Controls.Add((Control)(excludedEmailsTextBox));
+			((Control)(exclusionsPage)).Controls.Add(excludeSecondaryCheckBox);
+			((Control)(exclusionsPage)).Controls.Add(exclusionNoteLabel);
+			((Control)(exclusionsPage)).Controls.Add(excludedEmailsLabel);
+			((Control)(exclusionsPage)).Controls.Add(excludedEmailsTextBox);
 			exclusionsPage.Description = "Check the Exclude Secondary List box if you would like to exclude the Secondary List\'s" +
 				"\r\nrecords from being sent to.";
             ((Control)(exclusionsPage)).Location = new System.Drawing.Point(0, 0);
@@ -753,8 +753,8 @@ namespace BrateVan
 			//
 			// wg_MailOrder
 			//
-			((Control)(mailOrderPage)).Controls.Add((Control)(appendingPanel));
-			((Control)(mailOrderPage)).Controls.Add((Control)(mailingOrderPanel));
+			((Control)(mailOrderPage)).Controls.Add(appendingPanel);
+			((Control)(mailOrderPage)).Controls.Add(mailingOrderPanel);
 			mailOrderPage.Description = "Set how you would like the mailing to occur for each expression group.";
             ((Control)(mailOrderPage)).Location = new System.Drawing.Point(0, 0);
 			((Control)(mailOrderPage)).Name = "wg_MailOrder";
@@ -764,14 +764,14 @@ namespace BrateVan
 			//
 			// wg_MailOrderOptions
 			//
-			appendingPanel.Controls.Add((Control)(emailCharacterTextBox));
-			appendingPanel.Controls.Add((Control)(emailCharacterLabel));
-			appendingPanel.Controls.Add((Control)(nameCharacterTextBox));
-			appendingPanel.Controls.Add((Control)(nameCharacterLabel));
-			appendingPanel.Controls.Add((Control)(middleNameTextBox));
-			appendingPanel.Controls.Add((Control)(middleNameLabel));
-			appendingPanel.Controls.Add((Control)(appendingLabel));
-			appendingPanel.Controls.Add((Control)(breakAppendingCheckBox));
+			appendingPanel.Controls.Add(emailCharacterTextBox);
+			appendingPanel.Controls.Add(emailCharacterLabel);
+			appendingPanel.Controls.Add(nameCharacterTextBox);
+			appendingPanel.Controls.Add(nameCharacterLabel);
+			appendingPanel.Controls.Add(middleNameTextBox);
+			appendingPanel.Controls.Add(middleNameLabel);
+			appendingPanel.Controls.Add(appendingLabel);
+			appendingPanel.Controls.Add(breakAppendingCheckBox);
 			appendingPanel.Location = new System.Drawing.Point(3, 75);
 			appendingPanel.Name = "wg_MailOrderOptions";
 			appendingPanel.Size = new System.Drawing.Size(548, 176);
@@ -848,8 +848,8 @@ namespace BrateVan
 			//
 			// mailingOrderPanel
 			//
-			mailingOrderPanel.Controls.Add((Control)(mailingOrderComboBox));
-			mailingOrderPanel.Controls.Add((Control)(mailingOrderLabel));
+			mailingOrderPanel.Controls.Add(mailingOrderComboBox);
+			mailingOrderPanel.Controls.Add(mailingOrderLabel);
 			mailingOrderPanel.Location = new System.Drawing.Point(3, 257);
 			mailingOrderPanel.Name = "bwq";
 			mailingOrderPanel.Size = new System.Drawing.Size(548, 98);
@@ -902,9 +902,9 @@ namespace BrateVan
 			// wg_SheduleSorcererBar
 			//
 			bannerPanel.BackColor = System.Drawing.Color.Black;
-			bannerPanel.Controls.Add((Control)(separatorPictureBox));
-			bannerPanel.Controls.Add((Control)(logoPictureBox));
-			bannerPanel.Controls.Add((Control)(notificationBrowser));
+			bannerPanel.Controls.Add(separatorPictureBox);
+			bannerPanel.Controls.Add(logoPictureBox);
+			bannerPanel.Controls.Add(notificationBrowser);
             bannerPanel.Location = new System.Drawing.Point(0, 0);
 			bannerPanel.Name = "wg_SheduleSorcererBar";
             bannerPanel.Size = new System.Drawing.Size(582, 75);
@@ -921,7 +921,7 @@ namespace BrateVan
 			//
 			// logoPictureBox
 			//
-			logoPictureBox.Image = ((System.Drawing.Image)(ImageResources.GetBannerLogoImage()));
+			logoPictureBox.Image = ImageResources.GetBannerLogoImage();
             logoPictureBox.Location = new System.Drawing.Point(4, 5);
 			logoPictureBox.Name = "bxn";
 			logoPictureBox.Size = new System.Drawing.Size(342, 57);
@@ -944,8 +944,8 @@ namespace BrateVan
 			AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             ClientSize = new System.Drawing.Size(582, 482);
-			Controls.Add((Control)(bannerPanel));
-			Controls.Add((Control)(wizard));
+			Controls.Add(bannerPanel);
+			Controls.Add(wizard);
 			FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
