@@ -11,11 +11,11 @@ using BrateVan;
 public sealed partial class MainForm : Form
 {
     /// <summary>
-    /// Runs one scheduled task end to end; o is the task's index in accountBindingSource and
+    /// Runs one scheduled task end to end; taskIndex is the task's index in accountBindingSource and
     /// taskGrid. Started once per task, so runningTaskCount is decremented in the finally block on
     /// every exit after the list lookup succeeds.
     /// </summary>
-    public void RunMailingTask(Object o)
+    public void RunMailingTask(Object taskIndex)
     {
         // First, we initialize all the parameters we are going to need for this mailing.
         int totalCount = 0;
@@ -25,53 +25,53 @@ public sealed partial class MainForm : Form
         DorleLorDataSet.ScheduledTasksRow scheduledTasksRow;
         int browseragency = 0;
 
-        int i = (int)o;
+        int i = (int)taskIndex;
         DataRowView rowview = (DataRowView)accountBindingSource[i];
         scheduledTasksRow = (DorleLorDataSet.ScheduledTasksRow)rowview.Row;
 
-        CampaignDataLoader am = new CampaignDataLoader();
-        DorleLorDataSet.TemplateTable tdt;
+        CampaignDataLoader templateLoader = new CampaignDataLoader();
+        DorleLorDataSet.TemplateTable templates;
         // Single-template tasks use the chosen template plus the campaign's auto-responders, and
         // count as one template for the warning below.
         if (scheduledTasksRow.SingleEmailTemplate)
         {
-            tdt = am.GetTemplateByRecordID(scheduledTasksRow.SingleEmailTemplateRecordID);
-            tdt.Merge(am.GetTemplatesDataTable(scheduledTasksRow.CampaignRecordID, "Auto Responder"));
+            templates = templateLoader.GetTemplateByRecordID(scheduledTasksRow.SingleEmailTemplateRecordID);
+            templates.Merge(templateLoader.GetTemplatesDataTable(scheduledTasksRow.CampaignRecordID, "Auto Responder"));
             browseragency = 1;
         }
         else
         {
-            tdt = am.GetTemplatesDataTable(scheduledTasksRow.CampaignRecordID, "Campaign");
+            templates = templateLoader.GetTemplatesDataTable(scheduledTasksRow.CampaignRecordID, "Campaign");
             // Only the number of campaign templates is kept; the table is then replaced with the
             // template and campaign ID set actually used for sending.
-            browseragency = tdt.RecordCount();
-            tdt.Clear();
-            tdt = am.GetTemplateAndCampaignIDs(scheduledTasksRow.CampaignRecordID);
+            browseragency = templates.RecordCount();
+            templates.Clear();
+            templates = templateLoader.GetTemplateAndCampaignIDs(scheduledTasksRow.CampaignRecordID);
             if (browseragency == 0 && AppUtilities.AppState.IsBasicLevel)
             {
                 MessageBox.Show("No templates found for this task, please review.", "Help...", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
-        DorleLorDataSet.ListsRow araw = null;
+        DorleLorDataSet.ListsRow listRow = null;
 
-        DorleLorDataSet.ListsDataTable araw10 =
+        DorleLorDataSet.ListsDataTable lists =
             new DorleLorDataSet.ListsDataTable();
-        using (CampaignCreator am11 = new CampaignCreator())
+        using (CampaignCreator listsAdapter = new CampaignCreator())
         {
             // Exactly one matching list row is required; any other count stops the task before it
             // is marked as running.
-            if (am11.FillByAmount(araw10, scheduledTasksRow.CampaignRecordID) == 1)
+            if (listsAdapter.FillByAmount(lists, scheduledTasksRow.CampaignRecordID) == 1)
             {
-                araw = araw10.GetRow(0);
+                listRow = lists.GetRow(0);
             }
             else
             {
                 MessageBox.Show("No List record found matching List RecordID specified in task " + scheduledTasksRow.TaskName);
-                araw10.Dispose();
+                lists.Dispose();
                 return;
             }
-            araw10.Dispose();
+            lists.Dispose();
         }
 
         if (notifyIcon1.Visible)
@@ -102,10 +102,10 @@ public sealed partial class MainForm : Form
                 ((DataGridViewButtonCell)taskGrid["taskrunstopimage", i]).Value = "Stop";
                 Application.DoEvents();
             }
-            String extrafieldswithname = "EmailAddress";
-            if (araw.ExternalDBList)
+            String emailFieldName = "EmailAddress";
+            if (listRow.ExternalDBList)
             {
-                extrafieldswithname = araw.ExternalDBEmailFieldName;
+                emailFieldName = listRow.ExternalDBEmailFieldName;
             }
 
             // A filter containing "group by" is split so the grouping part is passed as its own
@@ -116,42 +116,42 @@ public sealed partial class MainForm : Form
                 {
                     selectStmt = String.Format("SELECT {1}.*, {0}.* " +
                     "FROM ({0} INNER JOIN {1} ON {0}.EmailAddress = {1}.RecordID) " +
-                    "WHERE {2} GROUP BY {1}.{3},{0}.{2}, {0}.EmailAddress, {1}.CampaignRecordID, {1}.MainTemplateRecordID", "Campaign", "Auto Responder", extrafieldswithname, scheduledTasksRow.SQLFilterText.Substring(0, scheduledTasksRow.SQLFilterText.ToLower().IndexOf("group by")), scheduledTasksRow.SQLFilterText.Substring(scheduledTasksRow.SQLFilterText.ToLower().IndexOf("group by")));
+                    "WHERE {2} GROUP BY {1}.{3},{0}.{2}, {0}.EmailAddress, {1}.CampaignRecordID, {1}.MainTemplateRecordID", "Campaign", "Auto Responder", emailFieldName, scheduledTasksRow.SQLFilterText.Substring(0, scheduledTasksRow.SQLFilterText.ToLower().IndexOf("group by")), scheduledTasksRow.SQLFilterText.Substring(scheduledTasksRow.SQLFilterText.ToLower().IndexOf("group by")));
                 }
                 else
                 {
                     selectStmt = String.Format("SELECT {1}.*, {0}.* " +
                     "FROM ({0} INNER JOIN {1} ON {0}.EmailAddress = {1}.RecordID) " +
-                    "WHERE {2} GROUP BY {1}.{3},{0}.{2}, {0}.EmailAddress, {1}.CampaignRecordID, {1}.MainTemplateRecordID", "Campaign", "Auto Responder", extrafieldswithname, scheduledTasksRow.SQLFilterText);
+                    "WHERE {2} GROUP BY {1}.{3},{0}.{2}, {0}.EmailAddress, {1}.CampaignRecordID, {1}.MainTemplateRecordID", "Campaign", "Auto Responder", emailFieldName, scheduledTasksRow.SQLFilterText);
                 }
             }
             else
             {
                 selectStmt = String.Format("SELECT {1}.*, {0}.* " +
                     "FROM ({0} INNER JOIN {1} ON {0}.EmailAddress = {1}.RecordID) " +
-                "GROUP BY {1}.{2},{0}.{2}, {0}.EmailAddress, {1}.CampaignRecordID, {1}.MainTemplateRecordID", "Campaign", "Auto Responder", extrafieldswithname);
+                "GROUP BY {1}.{2},{0}.{2}, {0}.EmailAddress, {1}.CampaignRecordID, {1}.MainTemplateRecordID", "Campaign", "Auto Responder", emailFieldName);
             }
 
             totalCount = 0;
-            if (araw.ExternalDBList)
+            if (listRow.ExternalDBList)
             {
                 // Row counts come from the same select statement as the data query, so the
                 // progress percentage is based on the same record set.
-                totalCount = AppUtilities.CountExternalRows(araw, selectStmt);
-                if (araw.ExternalDBImplementCustomQuery && araw.ExternalDBCustomQuery != String.Empty)
+                totalCount = AppUtilities.CountExternalRows(listRow, selectStmt);
+                if (listRow.ExternalDBImplementCustomQuery && listRow.ExternalDBCustomQuery != String.Empty)
                 {
-                    if (araw.ExternalDBCustomQuery.ToLower().IndexOf("select") == -1)
+                    if (listRow.ExternalDBCustomQuery.ToLower().IndexOf("select") == -1)
                     {
-                        sqlQuery = String.Format("select * from ({0}) as cqssubtable {1}", araw.ExternalDBCustomQuery, selectStmt == String.Empty ? String.Empty : "where " + selectStmt);
+                        sqlQuery = String.Format("select * from ({0}) as cqssubtable {1}", listRow.ExternalDBCustomQuery, selectStmt == String.Empty ? String.Empty : "where " + selectStmt);
                     }
                     else
                     {
-                        sqlQuery = String.Format("select * from ({0}) as cqssubtable {1}", araw.ExternalDBCustomQuery, selectStmt == String.Empty ? String.Empty : "where " + selectStmt + " ) ");
+                        sqlQuery = String.Format("select * from ({0}) as cqssubtable {1}", listRow.ExternalDBCustomQuery, selectStmt == String.Empty ? String.Empty : "where " + selectStmt + " ) ");
                     }
                 }
                 else
                 {
-                    sqlQuery = String.Format("Select * From {0} {1}", araw.ExternalDBTableName, selectStmt == String.Empty ? String.Empty : "where " + selectStmt);
+                    sqlQuery = String.Format("Select * From {0} {1}", listRow.ExternalDBTableName, selectStmt == String.Empty ? String.Empty : "where " + selectStmt);
                 }
             }
             else
@@ -168,7 +168,7 @@ public sealed partial class MainForm : Form
 
             // Global SMTP settings override the list's own whenever SMTPConfigGlobal is set; the
             // same rule decides every SMTP field below.
-            bool usesystememail = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).mailsendmode == "System" : araw.SMTPSendingMode == "System";
+            bool usesystememail = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).mailsendmode == "System" : listRow.SMTPSendingMode == "System";
 
             log = String.Empty;
 
@@ -179,34 +179,34 @@ public sealed partial class MainForm : Form
                 Application.DoEvents();
             }
 
-            // attachments is indexed in the same order tdt is enumerated, and templateIndex in the
-            // reader loop relies on tdt keeping that order.
-            string[][] attachments = new string[tdt.RecordCount()][];
-            int t2 = 0;
-            foreach (DorleLorDataSet.TemplatesRow tr in tdt)
+            // attachments is indexed in the same order templates is enumerated, and templateIndex in the
+            // reader loop relies on templates keeping that order.
+            string[][] attachments = new string[templates.RecordCount()][];
+            int templateNumber = 0;
+            foreach (DorleLorDataSet.TemplatesRow templateRow in templates)
             {
-                if ((tr.TemplateType == "Campaign") && araw.LSAnalyticsAutomaticHandling && (tr.LSAHtmlBody == String.Empty) && (tr.HtmlBody != String.Empty))
+                if ((templateRow.TemplateType == "Campaign") && listRow.LSAnalyticsAutomaticHandling && (templateRow.LSAHtmlBody == String.Empty) && (templateRow.HtmlBody != String.Empty))
                 {
-                    MessageBox.Show("Landmark Analytics data is missing (LSA HTML Body columns are empty) for campaign: " + tr.TemplateName);
+                    MessageBox.Show("Landmark Analytics data is missing (LSA HTML Body columns are empty) for campaign: " + templateRow.TemplateName);
                 }
-                using (TemplateAttachmentsAdapter am3 = new TemplateAttachmentsAdapter())
+                using (TemplateAttachmentsAdapter attachmentsAdapter = new TemplateAttachmentsAdapter())
                 {
-                    DorleLorDataSet.AttachmentTable tadt = am3.GetTemplateAttachments(tr.RecordID);
-                    attachments[t2] = new string[tadt.RecordCount()];
-                    int num = 0;
-                    foreach (DorleLorDataSet.TemplateAttachmentsRow tar in tadt)
+                    DorleLorDataSet.AttachmentTable attachmentTable = attachmentsAdapter.GetTemplateAttachments(templateRow.RecordID);
+                    attachments[templateNumber] = new string[attachmentTable.RecordCount()];
+                    int attachmentIndex = 0;
+                    foreach (DorleLorDataSet.TemplateAttachmentsRow attachmentRow in attachmentTable)
                     {
-                        attachments[t2][num++] = tar.FileName;
+                        attachments[templateNumber][attachmentIndex++] = attachmentRow.FileName;
                     }
-                    tadt.Dispose();
+                    attachmentTable.Dispose();
                 }
-                t2++;
+                templateNumber++;
             }
 
             log += String.Format("<p>[Task Information] </p>");
-            log += String.Format(@"<blockquote><p>List: {0}</p>", araw.ListName);
+            log += String.Format(@"<blockquote><p>List: {0}</p>", listRow.ListName);
             log += String.Format(@"<p>Mode: {0}</p>", dataSet.GetEmailLookup().GetRow(0).mailsendmode);
-            log += String.Format(@"<p>Sent via SMTP Host: {0}</p>", (dataSet.GetEmailLookup().GetRow(0).mailsendmode == "Connection") ? (araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : araw.SMTPServerAddress) : "System");
+            log += String.Format(@"<p>Sent via SMTP Host: {0}</p>", (dataSet.GetEmailLookup().GetRow(0).mailsendmode == "Connection") ? (listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : listRow.SMTPServerAddress) : "System");
             log += String.Format(@"<p>Mail count: {0}</p>", totalCount);
             log += String.Format(@"<p>Mail limit: {0}</p>", (scheduledTasksRow.LimitMailing) ? scheduledTasksRow.MaxtoMail.ToString() : "none");
             log += String.Format(@"<p>Message Attachments: {0}</p>", browseragency);
@@ -222,28 +222,28 @@ public sealed partial class MainForm : Form
             }
 
             // The OLE DB connection only for external lists: Mono has no OLE DB and fails on making it.
-            OleDbConnection cn = null;
-            SqlConnection cns = new SqlConnection();
-            if (araw.ExternalDBList)
+            OleDbConnection oleConnection = null;
+            SqlConnection sqlConnection = new SqlConnection();
+            if (listRow.ExternalDBList)
             {
-                cn = new OleDbConnection(araw.ExternalDBConnectionString);
-                extrafieldswithname = araw.ExternalDBEmailFieldName;
+                oleConnection = new OleDbConnection(listRow.ExternalDBConnectionString);
+                emailFieldName = listRow.ExternalDBEmailFieldName;
                 // Table qualifiers are added only for external lists, after the query text is
                 // final.
-                sqlQuery = AppUtilities.InjectTableQualifiers(sqlQuery, araw.ExternalDBTableName);
-                OleDbCommand selectCommand = new OleDbCommand(sqlQuery, cn);
+                sqlQuery = AppUtilities.InjectTableQualifiers(sqlQuery, listRow.ExternalDBTableName);
+                OleDbCommand selectCommand = new OleDbCommand(sqlQuery, oleConnection);
                 // Force a very long time-out.
                 selectCommand.CommandTimeout = 1200;
-                cn.Open();
+                oleConnection.Open();
                 reader = selectCommand.ExecuteReader();
             }
             else
             {
-                cns.ConnectionString = BrateVan.Properties.Settings.Default.DorleLorConnectionString;
-                SqlCommand selectCommand = new SqlCommand(sqlQuery, cns);
+                sqlConnection.ConnectionString = BrateVan.Properties.Settings.Default.DorleLorConnectionString;
+                SqlCommand selectCommand = new SqlCommand(sqlQuery, sqlConnection);
                 // Force a very long time-out.
                 selectCommand.CommandTimeout = 1200;
-                cns.Open();
+                sqlConnection.Open();
                 reader = selectCommand.ExecuteReader();
             }
             while (reader.Read())
@@ -256,20 +256,20 @@ public sealed partial class MainForm : Form
                     Thread.Sleep(500);
                     break;
                 }
-                String emailaddress = reader[extrafieldswithname].ToString();
+                String emailaddress = reader[emailFieldName].ToString();
                 String sentTemplates = reader["MainTemplateRecordID"].ToString();
                 String subscriberLink = AppUtilities.BuildSubscriberLink(new Guid(reader["RecordGUID"].ToString()), campaignRecordID);
                 int templateIndex = 0;
 
-                foreach (DorleLorDataSet.TemplatesRow tr in tdt)
+                foreach (DorleLorDataSet.TemplatesRow templateRow in templates)
                 {
                     bool send = false;
                     bool optIn = false;
-                    String templateMarker = String.Format("[{0}]", Convert.ToInt32(tr.RecordID));
+                    String templateMarker = String.Format("[{0}]", Convert.ToInt32(templateRow.RecordID));
                     DateTime dueDate;
-                    if (!Convert.IsDBNull(reader[tr.DateFieldNameUsedforOffset]))
+                    if (!Convert.IsDBNull(reader[templateRow.DateFieldNameUsedforOffset]))
                     {
-                        dueDate = ((DateTime)reader[tr.DateFieldNameUsedforOffset]).AddDays((double)tr.SendIntervalDays);
+                        dueDate = ((DateTime)reader[templateRow.DateFieldNameUsedforOffset]).AddDays((double)templateRow.SendIntervalDays);
                     }
                     else
                     {
@@ -285,21 +285,21 @@ public sealed partial class MainForm : Form
                         // With double opt-in, auto-responder templates go out at once as opt-in
                         // messages, and campaign templates only to subscribers whose OptInType is
                         // "Auto Responder".
-                        if (araw.DoubleOptIn)
+                        if (listRow.DoubleOptIn)
                         {
-                            if (tr.TemplateType == "Auto Responder")
+                            if (templateRow.TemplateType == "Auto Responder")
                             {
                                 send = true;
                                 optIn = true;
                             }
-                            else if (reader["OptInType"].ToString() == "Auto Responder" && tr.TemplateType == "Campaign" && dueDate <= DateTime.Now)
+                            else if (reader["OptInType"].ToString() == "Auto Responder" && templateRow.TemplateType == "Campaign" && dueDate <= DateTime.Now)
                             {
-                                send = IsTemplateWindowOpen(tr, reader);
+                                send = IsTemplateWindowOpen(templateRow, reader);
                             }
                         }
-                        else if (tr.TemplateType == "Campaign" && dueDate <= DateTime.Now)
+                        else if (templateRow.TemplateType == "Campaign" && dueDate <= DateTime.Now)
                         {
-                            send = IsTemplateWindowOpen(tr, reader);
+                            send = IsTemplateWindowOpen(templateRow, reader);
                         }
                     }
 
@@ -310,26 +310,26 @@ public sealed partial class MainForm : Form
                         job.ToAddress = emailaddress;
                         job.CampaignId = campaignRecordID;
                         // External lists have no internal record ID, so zero is passed for them.
-                        job.RecordId = araw.ExternalDBList ? 0 : Convert.ToInt32(reader["RecordID"]);
-                        job.TemplateId = Convert.ToInt32(tr["RecordID"]);
-                        job.TemplateName = tr.TemplateName;
-                        job.BccAddress = AppUtilities.ReplaceMergeFields(tr.BCCAddress, reader, campaignRecordID, araw);
-                        job.DisplayName = AppUtilities.ReplaceMergeFields(tr.ReplyAddressDisplayName, reader, campaignRecordID, araw);
-                        job.FromAddress = AppUtilities.ReplaceMergeFields(tr.ReplyAddress, reader, campaignRecordID, araw);
-                        job.ReplyAddress = AppUtilities.ReplaceMergeFields(tr.ReplyAddress, reader, campaignRecordID, araw);
+                        job.RecordId = listRow.ExternalDBList ? 0 : Convert.ToInt32(reader["RecordID"]);
+                        job.TemplateId = Convert.ToInt32(templateRow["RecordID"]);
+                        job.TemplateName = templateRow.TemplateName;
+                        job.BccAddress = AppUtilities.ReplaceMergeFields(templateRow.BCCAddress, reader, campaignRecordID, listRow);
+                        job.DisplayName = AppUtilities.ReplaceMergeFields(templateRow.ReplyAddressDisplayName, reader, campaignRecordID, listRow);
+                        job.FromAddress = AppUtilities.ReplaceMergeFields(templateRow.ReplyAddress, reader, campaignRecordID, listRow);
+                        job.ReplyAddress = AppUtilities.ReplaceMergeFields(templateRow.ReplyAddress, reader, campaignRecordID, listRow);
                         // Bounces go to the list's default address when one is set, otherwise to
                         // the template's unmerged reply address.
-                        job.BounceAddress = araw.DefaultEmailAddressForBounces != String.Empty ? araw.DefaultEmailAddressForBounces : tr.ReplyAddress;
-                        job.Subject = AppUtilities.ReplaceMergeFields(tr.Subject, reader, campaignRecordID, araw);
-                        if (araw.LSAnalyticsAutomaticHandling)
+                        job.BounceAddress = listRow.DefaultEmailAddressForBounces != String.Empty ? listRow.DefaultEmailAddressForBounces : templateRow.ReplyAddress;
+                        job.Subject = AppUtilities.ReplaceMergeFields(templateRow.Subject, reader, campaignRecordID, listRow);
+                        if (listRow.LSAnalyticsAutomaticHandling)
                         {
-                            job.TextBody = AppUtilities.AppendLevelOneSuffix(AppUtilities.ReplaceMergeFields(AppendContactInfo(tr.LSATextBody, "textBody", araw), reader, campaignRecordID, araw));
-                            job.HtmlBody = AppUtilities.AppendLevelTwoSuffix(AppUtilities.ReplaceMergeFields(AppendContactInfo(tr.LSAHtmlBody, "htmlBody", araw), reader, campaignRecordID, araw));
+                            job.TextBody = AppUtilities.AppendLevelOneSuffix(AppUtilities.ReplaceMergeFields(AppendContactInfo(templateRow.LSATextBody, "textBody", listRow), reader, campaignRecordID, listRow));
+                            job.HtmlBody = AppUtilities.AppendLevelTwoSuffix(AppUtilities.ReplaceMergeFields(AppendContactInfo(templateRow.LSAHtmlBody, "htmlBody", listRow), reader, campaignRecordID, listRow));
                         }
                         else
                         {
-                            job.TextBody = AppUtilities.AppendLevelOneSuffix(AppUtilities.ReplaceMergeFields(AppendContactInfo(tr.TextBody, "textBody", araw), reader, campaignRecordID, araw));
-                            job.HtmlBody = AppUtilities.AppendLevelTwoSuffix(AppUtilities.ReplaceMergeFields(AppendContactInfo(tr.HtmlBody, "htmlBody", araw), reader, campaignRecordID, araw));
+                            job.TextBody = AppUtilities.AppendLevelOneSuffix(AppUtilities.ReplaceMergeFields(AppendContactInfo(templateRow.TextBody, "textBody", listRow), reader, campaignRecordID, listRow));
+                            job.HtmlBody = AppUtilities.AppendLevelTwoSuffix(AppUtilities.ReplaceMergeFields(AppendContactInfo(templateRow.HtmlBody, "htmlBody", listRow), reader, campaignRecordID, listRow));
                         }
                         job.MailFormat = (int)reader["MailFormat"];
                         // Each job gets its own copy of the template's attachment list, because
@@ -338,33 +338,33 @@ public sealed partial class MainForm : Form
                         job.Attachments = (string[])attachments[templateIndex].Clone();
                         for (int a = 0; a < job.Attachments.Length; a++)
                         {
-                            job.Attachments[a] = AppUtilities.ReplaceMergeFields(job.Attachments[a], reader, campaignRecordID, araw);
+                            job.Attachments[a] = AppUtilities.ReplaceMergeFields(job.Attachments[a], reader, campaignRecordID, listRow);
                         }
                         job.IsOptInMessage = optIn;
                         job.SubscriberLink = subscriberLink;
-                        job.IsExternalList = araw.ExternalDBList;
-                        job.ExternalConnectionString = araw.ExternalDBConnectionString;
-                        job.ExternalProvider = araw.ExternalDBProvider;
-                        job.ExternalTableName = araw.ExternalDBTableName;
+                        job.IsExternalList = listRow.ExternalDBList;
+                        job.ExternalConnectionString = listRow.ExternalDBConnectionString;
+                        job.ExternalProvider = listRow.ExternalDBProvider;
+                        job.ExternalTableName = listRow.ExternalDBTableName;
                         job.RecordGuid = reader["RecordGUID"].ToString();
-                        job.XHeader = tr.Headers_XHeader;
+                        job.XHeader = templateRow.Headers_XHeader;
                         // System mode sends without a relay host but needs a HELO name; connection
                         // mode needs the host and leaves the HELO name empty.
                         if (usesystememail)
                         {
                             job.SmtpHost = String.Empty;
-                            job.HeloName = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).localhostname : araw.SMTPHeloHostName;
+                            job.HeloName = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).localhostname : listRow.SMTPHeloHostName;
                         }
                         else
                         {
-                            job.SmtpHost = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : araw.SMTPServerAddress;
+                            job.SmtpHost = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : listRow.SMTPServerAddress;
                             job.HeloName = String.Empty;
                         }
-                        job.Port = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserverportnum : araw.SMTPServerPortnum;
-                        job.Timeout = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpservertimeoutsec : araw.SMTPServerTimeout;
-                        job.EnableSsl = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpSSL : araw.SMTPssl;
-                        job.UserId = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).userid : araw.SMTPUserid;
-                        job.Password = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).password : araw.SMTPPassword;
+                        job.Port = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserverportnum : listRow.SMTPServerPortnum;
+                        job.Timeout = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpservertimeoutsec : listRow.SMTPServerTimeout;
+                        job.EnableSsl = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpSSL : listRow.SMTPssl;
+                        job.UserId = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).userid : listRow.SMTPUserid;
+                        job.Password = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).password : listRow.SMTPPassword;
                         job.UseSystemMail = usesystememail;
 
                         // Optional pacing of PausePerMailPiece seconds before each send, checked
@@ -442,13 +442,13 @@ public sealed partial class MainForm : Form
             }
             reader.Close();
 
-            if (araw.ExternalDBList)
+            if (listRow.ExternalDBList)
             {
-                cn.Close();
+                oleConnection.Close();
             }
             else
             {
-                cns.Close();
+                sqlConnection.Close();
             }
 
             // Waits for every send thread to finish before post-processing and the final counts,
@@ -466,11 +466,11 @@ public sealed partial class MainForm : Form
                 String sqlString = scheduledTasksRow.PostProcessingDatabaseQuery;
                 int postProcessingRecordsChanged = 0;
 
-                if (araw.ExternalDBList)
+                if (listRow.ExternalDBList)
                 {
                     using (OleDbConnection postProcessingCN = new OleDbConnection())
                     {
-                        postProcessingCN.ConnectionString = araw.ExternalDBConnectionString;
+                        postProcessingCN.ConnectionString = listRow.ExternalDBConnectionString;
                         OleDbCommand selectCommand = new OleDbCommand(sqlString, postProcessingCN);
                         // Force a very long time-out.
                         selectCommand.CommandTimeout = 1200;
@@ -560,43 +560,43 @@ public sealed partial class MainForm : Form
 
             if (scheduledTasksRow.SendNotification)
             {
-                String smtpserver = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : araw.SMTPServerAddress;
-                int portnum = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserverportnum : araw.SMTPServerPortnum;
-                int timeout = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpservertimeoutsec : araw.SMTPServerTimeout;
-                bool ssl = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpSSL : araw.SMTPssl;
-                String userid = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).userid : araw.SMTPUserid;
-                String password = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).password : araw.SMTPPassword;
+                String smtpserver = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserver : listRow.SMTPServerAddress;
+                int portnum = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpserverportnum : listRow.SMTPServerPortnum;
+                int timeout = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpservertimeoutsec : listRow.SMTPServerTimeout;
+                bool ssl = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).smtpSSL : listRow.SMTPssl;
+                String userid = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).userid : listRow.SMTPUserid;
+                String password = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).password : listRow.SMTPPassword;
 
                 // Failures while sending the summary are swallowed, so a notification problem
                 // never changes the saved task result.
                 try
                 {
-                    DomainSmtpClient sc = new DomainSmtpClient();
+                    DomainSmtpClient notificationClient = new DomainSmtpClient();
 
                     if (usesystememail)
                     {
                         // In system mode the notification host comes from the recipient address
                         // through GetFirstQueryValue.
-                        sc.Host = AppUtilities.GetFirstQueryValue(scheduledTasksRow.EmailtoSendNotificationto);
-                        sc.ConfiguredHost = araw.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).localhostname : araw.SMTPHeloHostName;
+                        notificationClient.Host = AppUtilities.GetFirstQueryValue(scheduledTasksRow.EmailtoSendNotificationto);
+                        notificationClient.ConfiguredHost = listRow.SMTPConfigGlobal ? dataSet.GetEmailLookup().GetRow(0).localhostname : listRow.SMTPHeloHostName;
                     }
                     else
                     {
-                        sc.Host = smtpserver;
+                        notificationClient.Host = smtpserver;
                     }
-                    sc.Port = portnum;
-                    sc.EnableSsl = ssl;
+                    notificationClient.Port = portnum;
+                    notificationClient.EnableSsl = ssl;
                     // Credentials are set only when both user ID and password are non-empty.
                     if (userid != String.Empty && password != String.Empty)
                     {
-                        sc.Credentials = new System.Net.NetworkCredential(userid, password);
+                        notificationClient.Credentials = new System.Net.NetworkCredential(userid, password);
                     }
-                    sc.Timeout = timeout;
-                    System.Net.Mail.MailMessage mm = new System.Net.Mail.MailMessage();
-                    mm.From = new System.Net.Mail.MailAddress(scheduledTasksRow.EmailtoSendNotificationfrom);
-                    mm.To.Add(new System.Net.Mail.MailAddress(scheduledTasksRow.EmailtoSendNotificationto));
-                    mm.Subject = scheduledTasksRow.EmailNotificationSubjectText;
-                    mm.IsBodyHtml = false;
+                    notificationClient.Timeout = timeout;
+                    System.Net.Mail.MailMessage notification = new System.Net.Mail.MailMessage();
+                    notification.From = new System.Net.Mail.MailAddress(scheduledTasksRow.EmailtoSendNotificationfrom);
+                    notification.To.Add(new System.Net.Mail.MailAddress(scheduledTasksRow.EmailtoSendNotificationto));
+                    notification.Subject = scheduledTasksRow.EmailNotificationSubjectText;
+                    notification.IsBodyHtml = false;
                     String messageBody = String.Format(@"DorleLor Automated Statistics for Task: {0}", scheduledTasksRow.TaskName);
                     // The body strings are verbatim literals, so each \n stays as backslash and n
                     // in the plain-text message and is not a line break.
@@ -613,8 +613,8 @@ public sealed partial class MainForm : Form
                     messageBody += String.Format(@"\nNumber succeeded last time: {0}", scheduledTasksRow.LastSuccessCount);
                     messageBody += String.Format(@"\nNumber failed last time: {0}", scheduledTasksRow.LastFailedCount);
                     messageBody += String.Format(@"\n\nCurrent Sending Mode: {0}", dataSet.GetEmailLookup().GetRow(0).mailsendmode);
-                    mm.Body = messageBody;
-                    sc.Send(mm);
+                    notification.Body = messageBody;
+                    notificationClient.Send(notification);
                 }
                 catch
                 {
@@ -632,9 +632,9 @@ public sealed partial class MainForm : Form
             // scheduler.
             Interlocked.Decrement(ref runningTaskCount);
             // Analytics templates are synchronised only when at least one send succeeded.
-            if (araw.LSAnalyticsAutomaticHandling && successCount > 0)
+            if (listRow.LSAnalyticsAutomaticHandling && successCount > 0)
             {
-                int lsaNumberSuccessfullyUpdated = AppUtilities.SyncCampaignTemplates(araw.RecordID);
+                int lsaNumberSuccessfullyUpdated = AppUtilities.SyncCampaignTemplates(listRow.RecordID);
                 if (lsaNumberSuccessfullyUpdated != 0)
                 {
                     MessageBox.Show(String.Format("{0} Landmark Analytics Records successfully updated.", lsaNumberSuccessfullyUpdated));
@@ -652,13 +652,13 @@ public sealed partial class MainForm : Form
     /// include today when it is enforced, and then the template's own filter must match. Each
     /// outcome is added to the log.
     /// </summary>
-    private bool IsTemplateWindowOpen(DorleLorDataSet.TemplatesRow tr, DbDataReader reader)
+    private bool IsTemplateWindowOpen(DorleLorDataSet.TemplatesRow templateRow, DbDataReader reader)
     {
         bool send;
-        if (tr.EnforceValidityPeriod)
+        if (templateRow.EnforceValidityPeriod)
         {
             // Whole dates are compared, so both the start day and the end day are included.
-            if (tr.EnforceValidityPeriodFromDate.Date <= DateTime.Now.Date && tr.EnforceValidityPeriodToDate.Date >= DateTime.Now.Date)
+            if (templateRow.EnforceValidityPeriodFromDate.Date <= DateTime.Now.Date && templateRow.EnforceValidityPeriodToDate.Date >= DateTime.Now.Date)
             {
                 send = true;
                 log += "<p>Template is within its validity period.</p>";
@@ -674,9 +674,9 @@ public sealed partial class MainForm : Form
             send = true;
         }
 
-        if (send && tr.ApplySQLFilter)
+        if (send && templateRow.ApplySQLFilter)
         {
-            if (AppUtilities.EvaluateReaderCondition(reader, tr.SQLFilterText, false) == 1)
+            if (AppUtilities.EvaluateReaderCondition(reader, templateRow.SQLFilterText, false) == 1)
             {
                 log += "<p>Record matched the template filter.</p>";
             }
@@ -693,17 +693,17 @@ public sealed partial class MainForm : Form
     /// Adds the list's contact footer to a body when CCEF is set. "textBody" picks the text footer
     /// and any other value the HTML footer; a null list leaves the source unchanged.
     /// </summary>
-    private String AppendContactInfo(String source, String textOrHtml, DorleLorDataSet.ListsRow araw)
+    private String AppendContactInfo(String source, String textOrHtml, DorleLorDataSet.ListsRow listRow)
     {
-        if ((araw != null) && araw.CCEF)
+        if ((listRow != null) && listRow.CCEF)
         {
             if (textOrHtml == "textBody")
             {
-                source += araw.ContactInfoText;
+                source += listRow.ContactInfoText;
             }
             else
             {
-                source += araw.ContactInfoHtml;
+                source += listRow.ContactInfoHtml;
             }
         }
         return source;
