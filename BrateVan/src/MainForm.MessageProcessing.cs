@@ -24,8 +24,8 @@ public sealed partial class MainForm : Form
 			// Invalid Base64 throws FormatException, which the catch turns into the input
 			// unchanged. Plain text that happens to be valid Base64, such as "abcd", is still
 			// decoded.
-			Byte[] decbuff = Convert.FromBase64String(EncodedText);
-			string DecodedText = System.Text.Encoding.UTF8.GetString(decbuff);
+			Byte[] decodedBytes = Convert.FromBase64String(EncodedText);
+			string DecodedText = System.Text.Encoding.UTF8.GetString(decodedBytes);
 			return DecodedText;
 		}
 		catch
@@ -83,48 +83,48 @@ public sealed partial class MainForm : Form
 
 	// Send E-mail
 	//*--*--*--*--*--*--*--*--*--*--*--*--*--*--*--*
-	private bool SendMailFromRecord(DbDataReader rdr, decimal campid, DorleLorDataSet.ListsRow ListRow)
+	private bool SendMailFromRecord(DbDataReader reader, decimal campaignId, DorleLorDataSet.ListsRow ListRow)
 	{
 		bool _result = false;
 
 		// This throws before any try block if "Process KeyCode" is not a GUID, so that error
 		// reaches the caller instead of turning into false.
 		string sStampedCode = AppUtilities.BuildSubscriberLink(
-						new Guid(rdr["Process KeyCode"].ToString()), Convert.ToInt32(campid));
+						new Guid(reader["Process KeyCode"].ToString()), Convert.ToInt32(campaignId));
 
-		string[] arr = null;
+		string[] attachmentFiles = null;
 
 		// get template id
-		CampaignDataLoader cds = new CampaignDataLoader();
+		CampaignDataLoader templateLoader = new CampaignDataLoader();
 		try
 		{
-			DorleLorDataSet.TemplateTable _workingrow = cds.GetTemplatesDataTable(campid, "EmailWizard");
+			DorleLorDataSet.TemplateTable templates = templateLoader.GetTemplatesDataTable(campaignId, "EmailWizard");
 
 			// Exactly one template row is required; with zero or several nothing is sent and the
 			// method returns false.
-			if (_workingrow != null && _workingrow.RecordCount() == 1)
+			if (templates != null && templates.RecordCount() == 1)
 			{
-				TemplateAttachmentsAdapter rda = new TemplateAttachmentsAdapter();
+				TemplateAttachmentsAdapter attachmentsAdapter = new TemplateAttachmentsAdapter();
 				DorleLorDataSet.AttachmentTable taTable;
 
 				try
 				{
 					taTable = new DorleLorDataSet.AttachmentTable();
-					taTable = rda.GetTemplateAttachments(_workingrow.GetRow(0).RecordID);
-					arr = new string[taTable.RecordCount()];
-					int x = 0;
+					taTable = attachmentsAdapter.GetTemplateAttachments(templates.GetRow(0).RecordID);
+					attachmentFiles = new string[taTable.RecordCount()];
+					int attachmentIndex = 0;
 					// The attachment list holds one file name per template attachment row, in row
 					// order. It stays empty when the template has no attachments.
-					foreach (DorleLorDataSet.TemplateAttachmentsRow arow in taTable.Rows)
+					foreach (DorleLorDataSet.TemplateAttachmentsRow attachmentRow in taTable.Rows)
 					{
-						arr[x++] = arow.FileName;
+						attachmentFiles[attachmentIndex++] = attachmentRow.FileName;
 					}
 					taTable.Dispose();
 
 				}   // try
 				finally
 				{
-					((IDisposable)rda).Dispose();
+					((IDisposable)attachmentsAdapter).Dispose();
 				}
 
 				#region Native .NET Email Code
@@ -150,17 +150,17 @@ public sealed partial class MainForm : Form
 
 					#region Build the message
 
-					string myEmailSubject = AppUtilities.ReplaceMergeFields(_workingrow.GetRow(0).Subject,
-																				rdr, Convert.ToInt32(campid), ListRow);
+					string myEmailSubject = AppUtilities.ReplaceMergeFields(templates.GetRow(0).Subject,
+																				reader, Convert.ToInt32(campaignId), ListRow);
 
-					string myMailTextBody = AppUtilities.ReplaceMergeFields(AppendContactInfo(_workingrow.GetRow(0).TextBody, StringTable.cfl(-1023025148), ListRow),
-																				 rdr, Convert.ToInt32(campid), ListRow);
-					string myMailHtmlBody = AppUtilities.ReplaceMergeFields(AppendContactInfo(_workingrow.GetRow(0).HtmlBody, StringTable.cfl(-1023025140), ListRow),
-																				 rdr, Convert.ToInt32(campid), ListRow);
+					string myMailTextBody = AppUtilities.ReplaceMergeFields(AppendContactInfo(templates.GetRow(0).TextBody, StringTable.cfl(-1023025148), ListRow),
+																				 reader, Convert.ToInt32(campaignId), ListRow);
+					string myMailHtmlBody = AppUtilities.ReplaceMergeFields(AppendContactInfo(templates.GetRow(0).HtmlBody, StringTable.cfl(-1023025140), ListRow),
+																				 reader, Convert.ToInt32(campaignId), ListRow);
 
 
-					MailAddress sendFrom = new MailAddress(_workingrow.GetRow(0).ReplyAddress);
-					MailAddress sendTo = new MailAddress(rdr["EmailAddress"].ToString());
+					MailAddress sendFrom = new MailAddress(templates.GetRow(0).ReplyAddress);
+					MailAddress sendTo = new MailAddress(reader["EmailAddress"].ToString());
 
 					oMail.From = sendFrom;
 					oMail.To.Add(sendTo);
@@ -184,13 +184,13 @@ public sealed partial class MainForm : Form
 					}
 
 					// Attachments
-					foreach (string str in arr)
+					foreach (string str in attachmentFiles)
 					{
 						oMail.AddAttachment(str);
 					}   // foreach (string str in arr)
 
 					// Build the message based on the email type
-					if (_workingrow.GetRow(0).TextBody != string.Empty && _workingrow.GetRow(0).HtmlBody != string.Empty)
+					if (templates.GetRow(0).TextBody != string.Empty && templates.GetRow(0).HtmlBody != string.Empty)
 					{
 						// multipart message - add the text part here and set HTML in the following line
 						oMail.TextBody = myMailTextBody;
@@ -240,7 +240,7 @@ public sealed partial class MainForm : Form
 					{
 						// In localhost mode the server comes from a lookup on the recipient
 						// address, while the port still comes from the settings row.
-						oServer.Server = AppUtilities.GetFirstQueryValue(rdr["EmailAddress"].ToString());
+						oServer.Server = AppUtilities.GetFirstQueryValue(reader["EmailAddress"].ToString());
 						// add in the 'HeloDomain' for increased deliverability using "True Sender"
 						oServer.HeloDomain = dataSet.GetEmailLookup().GetRow(0).localhostname;
 					}
@@ -280,7 +280,7 @@ public sealed partial class MainForm : Form
 		}   // try
 		finally
 		{
-			((IDisposable)cds).Dispose();
+			((IDisposable)templateLoader).Dispose();
 		}
 
 		return _result;
