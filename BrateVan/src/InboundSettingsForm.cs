@@ -182,15 +182,15 @@ public sealed class InboundSettingsForm : Form
         postingTimeSpanTextBox.Text = campaignRow["Posting_Time_Span"].ToString();
 
         //populate time span options
-        DataTable current_optimize_data_table_instance = new DataTable("TimeSpan");
-        current_optimize_data_table_instance.Columns.Add("media", System.Type.GetType("System.String"));
-        current_optimize_data_table_instance.Columns.Add("bof_Value", System.Type.GetType("System.Int32"));
+        DataTable timeSpanOptions = new DataTable("TimeSpan");
+        timeSpanOptions.Columns.Add("media", System.Type.GetType("System.String"));
+        timeSpanOptions.Columns.Add("bof_Value", System.Type.GetType("System.Int32"));
         // The stored AutoCampaignDataPostingSpanDays is 0 for Daily and 1 for Weekly. Any other
         // value leaves the combo box with nothing selected.
-        current_optimize_data_table_instance.Rows.Add(new object[] { "Daily", 0 });
-        current_optimize_data_table_instance.Rows.Add(new object[] { "Weekly", 1 });
+        timeSpanOptions.Rows.Add(new object[] { "Daily", 0 });
+        timeSpanOptions.Rows.Add(new object[] { "Weekly", 1 });
 
-        postingSpanComboBox.DataSource = current_optimize_data_table_instance;
+        postingSpanComboBox.DataSource = timeSpanOptions;
         postingSpanComboBox.DisplayMember = "media";
         postingSpanComboBox.ValueMember = "bof_Value";
         postingSpanComboBox.DataBindings.Add("SelectedValue", campaignRow, "AutoCampaignDataPostingSpanDays");
@@ -201,20 +201,20 @@ public sealed class InboundSettingsForm : Form
         // read-only, so only the two text columns can be edited.
         inboundRulesGrid.AutoGenerateColumns = false;
 
-        DataGridViewTextBoxColumn _col2 = new DataGridViewTextBoxColumn();
-        _col2.HeaderText = "List Field Name";
-        _col2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-        _col2.ReadOnly = true;
-        _col2.Name = "ListColumnName";
-        _col2.DataPropertyName = "ListColumnName";
+        DataGridViewTextBoxColumn listColumnNameColumn = new DataGridViewTextBoxColumn();
+        listColumnNameColumn.HeaderText = "List Field Name";
+        listColumnNameColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+        listColumnNameColumn.ReadOnly = true;
+        listColumnNameColumn.Name = "ListColumnName";
+        listColumnNameColumn.DataPropertyName = "ListColumnName";
         inboundRulesGrid.Columns.Add("PreAmble", "Replace with");
-        inboundRulesGrid.Columns.Add(_col2);
+        inboundRulesGrid.Columns.Add(listColumnNameColumn);
         inboundRulesGrid.Columns.Add("PostAmble", "With");
         inboundRulesGrid.Columns["PreAmble"].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
         inboundRulesGrid.Columns["PostAmble"].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
         inboundRulesGrid.Columns["PreAmble"].DataPropertyName = "PreAmble";
         inboundRulesGrid.Columns["PostAmble"].DataPropertyName = "PostAmble";
-        inboundRulesGrid.DataSource = popinrules(campaignRecordId, Convert.ToInt32(campaignRow["listid"].ToString()));
+        inboundRulesGrid.DataSource = BuildColumnRulesTable(campaignRecordId, Convert.ToInt32(campaignRow["listid"].ToString()));
 
         // The opt-in choice is offered only when the list itself has DoubleOptIn set.
         if (listRow.DoubleOptIn == true)
@@ -267,9 +267,9 @@ public sealed class InboundSettingsForm : Form
     /// saved rule whose ListColumnName matches. Columns with no saved rule keep those two cells
     /// unset.
     /// </summary>
-    private object popinrules(int _campaignId, int _listid)
+    private object BuildColumnRulesTable(int _campaignId, int _listid)
     {
-        string _sqlExp = string.Empty;
+        string query = string.Empty;
         DataTable schemaTable;
         DataTable additionalColumns = new DataTable();
 
@@ -287,8 +287,8 @@ public sealed class InboundSettingsForm : Form
                 OleDbCommand externalCommand = new OleDbCommand();
                 externalConnection.Open();
                 externalCommand.Connection = externalConnection;
-                _sqlExp = String.Format(StringTable.cfl(-1023132918), listRow.ExternalDBTableName);
-                externalCommand.CommandText = _sqlExp;
+                query = String.Format(StringTable.cfl(-1023132918), listRow.ExternalDBTableName);
+                externalCommand.CommandText = query;
                 using (OleDbDataReader existingReader = externalCommand.ExecuteReader())
                 {
                     while (existingReader.Read())
@@ -297,11 +297,11 @@ public sealed class InboundSettingsForm : Form
                     }
                 }
 
-                _sqlExp = String.Format(StringTable.cfl(-1022984786), listRow.ExternalDBTableName);
-                externalCommand.CommandText = _sqlExp;
-                OleDbDataReader odr = externalCommand.ExecuteReader();
-                schemaTable = odr.GetSchemaTable();
-                odr.Close();
+                query = String.Format(StringTable.cfl(-1022984786), listRow.ExternalDBTableName);
+                externalCommand.CommandText = query;
+                OleDbDataReader schemaReader = externalCommand.ExecuteReader();
+                schemaTable = schemaReader.GetSchemaTable();
+                schemaReader.Close();
                 // Renames the first schema column so it can be read by a known name. ReadOnly is
                 // cleared because the loop writes the rewritten name back into the row.
                 schemaTable.Columns[0].ColumnName = StringTable.cfl(-1022984818);
@@ -331,15 +331,15 @@ public sealed class InboundSettingsForm : Form
         }
         else
         {
-            using (SqlConnection dbe = new SqlConnection(BrateVan.Properties.Settings.Default.DorleLorConnectionString))
+            using (SqlConnection connection = new SqlConnection(BrateVan.Properties.Settings.Default.DorleLorConnectionString))
             {
-                _sqlExp = String.Format("Select top 1 * from cast_mxc_lists where listid = {0}", _campaignId);
-                SqlCommand cmdexp = new SqlCommand(_sqlExp, dbe);
-                dbe.Open();
+                query = String.Format("Select top 1 * from cast_mxc_lists where listid = {0}", _campaignId);
+                SqlCommand schemaCommand = new SqlCommand(query, connection);
+                connection.Open();
 
-                SqlDataReader sdr = cmdexp.ExecuteReader();
-                schemaTable = sdr.GetSchemaTable();
-                sdr.Close();
+                SqlDataReader schemaReader = schemaCommand.ExecuteReader();
+                schemaTable = schemaReader.GetSchemaTable();
+                schemaReader.Close();
                 // Same rename as in the external branch, so the loop below reads the column by the
                 // same name.
                 schemaTable.Columns[0].ColumnName = StringTable.cfl(-1022984818);
@@ -361,10 +361,10 @@ public sealed class InboundSettingsForm : Form
             }
         }
 
-        ColumnMappingReader _ds = new ColumnMappingReader();
+        ColumnMappingReader mappingReader = new ColumnMappingReader();
         // Kept in a field because SaveColumnRules deletes and re-adds rows in this same table. The
         // form must have loaded before a save.
-        inboundRules = _ds.GetColumnMappings(_campaignId, _listid);
+        inboundRules = mappingReader.GetColumnMappings(_campaignId, _listid);
 
         foreach (DataRow ruleRow in inboundRules.Rows)
         {
@@ -390,36 +390,36 @@ public sealed class InboundSettingsForm : Form
     /// </summary>
     public void SaveColumnRules(int _campaignId, int _listid)
     {
-        foreach (DataRow cd in inboundRules.Rows)
+        foreach (DataRow ruleRow in inboundRules.Rows)
         {
-            cd.Delete();
+            ruleRow.Delete();
         }
 
-        BrateVan.DorleLorDataSet.InBoundRulesColumnMappingRow _row;
+        BrateVan.DorleLorDataSet.InBoundRulesColumnMappingRow mappingRow;
 
-        ColumnMappingReader _ds = new ColumnMappingReader();
-        _ds.Update(inboundRules);
-        foreach (DataGridViewRow _dvr in inboundRulesGrid.Rows)
+        ColumnMappingReader mappingReader = new ColumnMappingReader();
+        mappingReader.Update(inboundRules);
+        foreach (DataGridViewRow gridRow in inboundRulesGrid.Rows)
         {
             // A grid row becomes a rule when at least one of its two text cells is non-empty. Rows
             // with both cells empty are not saved.
-            if (_dvr.Cells[StringTable.cfl(-1023095482)].Value.ToString() != string.Empty
-                || _dvr.Cells[StringTable.cfl(-1023095497)].Value.ToString() != string.Empty)
+            if (gridRow.Cells[StringTable.cfl(-1023095482)].Value.ToString() != string.Empty
+                || gridRow.Cells[StringTable.cfl(-1023095497)].Value.ToString() != string.Empty)
             {
-                _row = inboundRules.NewInBoundRulesColumnMappingRow();
-                _row.CampaignRecordID = _campaignId;
-                _row.InboundRecordID = _listid;
-                _row.ListColumnName = _dvr.Cells["ListColumnName"].Value.ToString();
-                _row.PreAmble = _dvr.Cells["PreAmble"].Value.ToString();
-                _row.PostAmble = _dvr.Cells["PostAmble"].Value.ToString();
-                inboundRules.Rows.Add(_row);
+                mappingRow = inboundRules.NewInBoundRulesColumnMappingRow();
+                mappingRow.CampaignRecordID = _campaignId;
+                mappingRow.InboundRecordID = _listid;
+                mappingRow.ListColumnName = gridRow.Cells["ListColumnName"].Value.ToString();
+                mappingRow.PreAmble = gridRow.Cells["PreAmble"].Value.ToString();
+                mappingRow.PostAmble = gridRow.Cells["PostAmble"].Value.ToString();
+                inboundRules.Rows.Add(mappingRow);
             }
         }
 
         // Constraints are cleared before the second write, so the rebuilt rows are not checked
         // against keys left over from the deleted ones.
         inboundRules.Constraints.Clear();
-        _ds.Update(inboundRules);
+        mappingReader.Update(inboundRules);
     }
 
     private void wizard_BeforeSwitchPages(object sender, Wizard.BeforeSwitchPagesEventArgs e)
