@@ -92,18 +92,18 @@ namespace BrateVan {
                     } else {
                         // This parse throws on a malformed stored string; the catch below then
                         // shows the message and the dialog opens with only the server list filled.
-                        SqlConnectionStringBuilder cb = new SqlConnectionStringBuilder(connectionString);
+                        SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(connectionString);
                         // An attached file name marks a string built by the local-file branch at
                         // closing; any other string is treated as a server login.
-                        if (cb.AttachDBFilename != string.Empty) {
+                        if (builder.AttachDBFilename != string.Empty) {
                             chkLocalFile.Checked = true;
-                            txtDbLocation.Text = Path.GetDirectoryName(cb.AttachDBFilename);
+                            txtDbLocation.Text = Path.GetDirectoryName(builder.AttachDBFilename);
                         } else {
                             chkSqlServer.Checked = true;
-                            txtUserName.Text = cb.UserID;
-                            txtPassword.Text = cb.Password;
-                            cboServer.Text = cb.DataSource;
-                            cboDatabase.Text = cb.InitialCatalog;
+                            txtUserName.Text = builder.UserID;
+                            txtPassword.Text = builder.Password;
+                            cboServer.Text = builder.DataSource;
+                            cboDatabase.Text = builder.InitialCatalog;
                         }
                     }
                 }
@@ -262,44 +262,44 @@ namespace BrateVan {
             // Only OK closings are tested; Cancel and the window close button leave the stored
             // string unchanged.
             if (DialogResult == DialogResult.OK) {
-                SqlConnectionStringBuilder ccsb1 = new SqlConnectionStringBuilder();
+                SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
                 //Create the connection string
                 if (chkCustom.Checked) {
-                    ccsb1.ConnectionString = txtCustomConnectionString.Text;
+                    builder.ConnectionString = txtCustomConnectionString.Text;
                 } else if (chkLocalFile.Checked) {
 
                     // The folder picker stores only a directory, so the fixed file name is
                     // appended here; load takes it back off with GetDirectoryName, so both sides
                     // must agree on that.
-                    ccsb1.AttachDBFilename = Path.Combine(txtDbLocation.Text, "BrateVanNoSeed.mdf");
-                    ccsb1.DataSource = @"(local)\SQLEXPRESS";
-                    ccsb1.IntegratedSecurity = true;
+                    builder.AttachDBFilename = Path.Combine(txtDbLocation.Text, "BrateVanNoSeed.mdf");
+                    builder.DataSource = @"(local)\SQLEXPRESS";
+                    builder.IntegratedSecurity = true;
                     // Sixty seconds gives the user instance time to start and attach the file on
                     // first use.
-                    ccsb1.ConnectTimeout = 60;
-                    ccsb1.UserInstance = true;
+                    builder.ConnectTimeout = 60;
+                    builder.UserInstance = true;
                 } else {
-                    ccsb1.DataSource = cboServer.Text;
-                    ccsb1.InitialCatalog = cboDatabase.Text;
-                    ccsb1.IntegratedSecurity = false;
-                    ccsb1.UserID = txtUserName.Text;
-                    ccsb1.Password = txtPassword.Text;
-                    ccsb1.ConnectTimeout = 60;
-                    ccsb1.UserInstance = false;
+                    builder.DataSource = cboServer.Text;
+                    builder.InitialCatalog = cboDatabase.Text;
+                    builder.IntegratedSecurity = false;
+                    builder.UserID = txtUserName.Text;
+                    builder.Password = txtPassword.Text;
+                    builder.ConnectTimeout = 60;
+                    builder.UserInstance = false;
                 }
 
                 //Test the connection String
                 try {
-                    using (SqlConnection conn4 = new SqlConnection(ccsb1.ConnectionString)) {
-                        conn4.Open();
+                    using (SqlConnection connection = new SqlConnection(builder.ConnectionString)) {
+                        connection.Open();
                         // The query proves the login can read from the database, not only open a
                         // connection.
-                        using (SqlCommand dCmd = new SqlCommand("SELECT COUNT(*) FROM SYSROLES", conn4)) {
+                        using (SqlCommand dCmd = new SqlCommand("SELECT COUNT(*) FROM SYSROLES", connection)) {
                             dCmd.ExecuteNonQuery();
                             // The field changes only after the test query runs, so a failed
                             // attempt leaves the previous connection string for
                             // GetConnectionString.
-                            connectionString = ccsb1.ConnectionString;
+                            connectionString = builder.ConnectionString;
                         }
                     }
 
