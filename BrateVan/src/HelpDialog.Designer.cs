@@ -1,6 +1,6 @@
 partial class HelpDialog {
     private System.ComponentModel.IContainer components;
-    internal System.Windows.Forms.WebBrowser abn;
+    internal System.Windows.Forms.WebBrowser helpBrowser;
     private System.Windows.Forms.Button btnClose;
 
     protected override void Dispose(bool disposing) {
@@ -11,17 +11,17 @@ partial class HelpDialog {
     }
 
     private void InitializeComponent() {
-        abn = new System.Windows.Forms.WebBrowser();
+        helpBrowser = new System.Windows.Forms.WebBrowser();
         btnClose = new System.Windows.Forms.Button();
         this.SuspendLayout();
         // 
-        // abn
+        // helpBrowser
         // 
-        abn.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-        abn.Location = new System.Drawing.Point(0, 0);
-        abn.Name = "abn";
-        abn.Size = new System.Drawing.Size(684, 482);
-        abn.TabIndex = 0;
+        helpBrowser.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+        helpBrowser.Location = new System.Drawing.Point(0, 0);
+        helpBrowser.Name = "helpBrowser";
+        helpBrowser.Size = new System.Drawing.Size(684, 482);
+        helpBrowser.TabIndex = 0;
         // 
         // btnClose
         // 
@@ -41,7 +41,7 @@ partial class HelpDialog {
         this.CancelButton = btnClose;
         this.ClientSize = new System.Drawing.Size(684, 525);
         this.Controls.Add(btnClose);
-        this.Controls.Add(abn);
+        this.Controls.Add(helpBrowser);
         this.Name = "HelpDialog";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
         this.Text = "Help";

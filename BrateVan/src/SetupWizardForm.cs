@@ -355,22 +355,22 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
     private void btnBackstage_Click(object sender, EventArgs e)
     {
-        HelpDialog f = new HelpDialog();
-        string ai = Application.StartupPath + StringTable.cfl(-1023012852);
+        HelpDialog helpDialog = new HelpDialog();
+        string helpPath = Application.StartupPath + StringTable.cfl(-1023012852);
 
-        Uri ay = new Uri(ai);
-        f.abn.Url = ay;
-        f.ShowDialog();
+        Uri helpUri = new Uri(helpPath);
+        helpDialog.helpBrowser.Url = helpUri;
+        helpDialog.ShowDialog();
     }
 
     private void btnBackstage2_Click(object sender, EventArgs e)
     {
-        HelpDialog f = new HelpDialog();
-        string ai = Application.StartupPath + StringTable.cfl(-1023012415);
+        HelpDialog helpDialog = new HelpDialog();
+        string helpPath = Application.StartupPath + StringTable.cfl(-1023012415);
 
-        Uri ay = new Uri(ai);
-        f.abn.Url = ay;
-        f.ShowDialog();
+        Uri helpUri = new Uri(helpPath);
+        helpDialog.helpBrowser.Url = helpUri;
+        helpDialog.ShowDialog();
     }
 
     #endregion
@@ -421,8 +421,7 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
                     tmrStep2TestSmtpServerAvailbility.Interval = 5000;
                     tmrStep2TestSmtpServerAvailbility.Start();
-                    object dcl = objTCP;
-                    objTCP.BeginConnect(strSMTPAvailableServer, 25, new AsyncCallback(OnProbeConnectCompleted), dcl);
+                    objTCP.BeginConnect(strSMTPAvailableServer, 25, new AsyncCallback(OnProbeConnectCompleted), objTCP);
 
                     // Waits on the UI thread without freezing the window. Sleep plus DoEvents lets
                     // the timer tick and the form repaint, in steps of about half a second, for at
@@ -667,19 +666,19 @@ public sealed class SetupWizardForm : System.Windows.Forms.Form
 
         try
         {
-            Pop3 rep = new Pop3();
-            rep.User = txtPop3Username.Text;
-            rep.Password = txtPop3Password.Text;
+            Pop3 pop3 = new Pop3();
+            pop3.User = txtPop3Username.Text;
+            pop3.Password = txtPop3Password.Text;
 
-            rep.Connect(txtPop3ServerHost.Text, Convert.ToInt32(nudPop3ServerPort.Value), chkPop3Secure.Checked);
+            pop3.Connect(txtPop3ServerHost.Text, Convert.ToInt32(nudPop3ServerPort.Value), chkPop3Secure.Checked);
 
-            rep.Login();
+            pop3.Login();
 
             pctStep5ValidationIcon.Image = ImageResources.OkImage();
             lblPop3Step.Text = StringTable.cfl(-1023010832);
             myIsStep5Pop3Available = true;
 
-            rep.Close();
+            pop3.Close();
         }
         catch (Exception exp)
         {
