@@ -8,7 +8,7 @@ internal sealed partial class AppUtilities {
         /// Replaces text-body link number LinkIndex with its tracked URL; skips the links that
         /// ExtractTextLinks leaves out, so the indices stay aligned with Links.
         /// </summary>
-        public string akk(Match m) {
+        public string RewriteTextLink(Match m) {
             if (m.Value.IndexOf(StringTable.cfl(-1023094768)) != -1 || m.Value.IndexOf(StringTable.cfl(-1023094783)) != -1) {
                 return m.Value;
             }

@@ -23,8 +23,8 @@ internal sealed partial class AppUtilities {
 
     // REGEX Options
     public static readonly RegexOptions RegexFlags = RegexOptions.Singleline | RegexOptions.IgnorePatternWhitespace;
-    private static ProgressForm sp = null;
-    private static readonly ManualResetEvent spReady = new ManualResetEvent(false);
+    private static ProgressForm progressForm = null;
+    private static readonly ManualResetEvent progressFormReady = new ManualResetEvent(false);
 
     private static string[] templateKeys;
 
@@ -1072,15 +1072,15 @@ internal sealed partial class AppUtilities {
     #region AllOtherUtils
 
     private static void ThreadProc() {
-        sp = new ProgressForm();
-        sp.Load += delegate { spReady.Set(); };
+        progressForm = new ProgressForm();
+        progressForm.Load += delegate { progressFormReady.Set(); };
 
-        System.Windows.Forms.Application.Run(sp);
+        System.Windows.Forms.Application.Run(progressForm);
     }
 
 
     private static void StepProgress(string message) {
-        ProgressForm form = sp;
+        ProgressForm form = progressForm;
         form.Invoke(new MethodInvoker(delegate {
             form.loadingProgress.PerformStep();
             form.MessageLabel.Text = message;
@@ -1098,11 +1098,11 @@ internal sealed partial class AppUtilities {
 
         StringBuilder sb = new StringBuilder();
 
-        XmlWriterSettings xws = new XmlWriterSettings();
-        xws.Indent = true;
-        xws.OmitXmlDeclaration = true;
+        XmlWriterSettings writerSettings = new XmlWriterSettings();
+        writerSettings.Indent = true;
+        writerSettings.OmitXmlDeclaration = true;
 
-        using (XmlWriter writer = XmlWriter.Create(sb, xws)) {
+        using (XmlWriter writer = XmlWriter.Create(sb, writerSettings)) {
 
             try {
 
@@ -1143,11 +1143,11 @@ internal sealed partial class AppUtilities {
 
         StringBuilder sb = new StringBuilder();
 
-        XmlWriterSettings xws = new XmlWriterSettings();
-        xws.Indent = true;
-        xws.OmitXmlDeclaration = true;
+        XmlWriterSettings writerSettings = new XmlWriterSettings();
+        writerSettings.Indent = true;
+        writerSettings.OmitXmlDeclaration = true;
 
-        using (XmlWriter writer = XmlWriter.Create(sb, xws)) {
+        using (XmlWriter writer = XmlWriter.Create(sb, writerSettings)) {
 
             try {
 
@@ -1444,10 +1444,10 @@ internal sealed partial class AppUtilities {
 
     internal static int RunCampaignSync(decimal campaignId, decimal templateRecordId = -1) {
 
-        spReady.Reset();
+        progressFormReady.Reset();
         Thread thread = new Thread(new ThreadStart(ThreadProc));
         thread.Start();
-        spReady.WaitOne();
+        progressFormReady.WaitOne();
 
         BrateVan.ServiceReference1.ServiceClient client = new BrateVan.ServiceReference1.ServiceClient();
 
@@ -1594,7 +1594,7 @@ internal sealed partial class AppUtilities {
                         }
                     } else {
                         state.LinkIndex = 0;
-                        if (evaluator == null) evaluator = new MatchEvaluator(state.akk);
+                        if (evaluator == null) evaluator = new MatchEvaluator(state.RewriteTextLink);
                         body = Regex.Replace(body, StringTable.cfl(-1023092863), evaluator);
                     }
                 } else {
