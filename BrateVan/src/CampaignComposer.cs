@@ -432,19 +432,19 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
                 MatchCollection matches = Regex.Matches(strDirtyData, StringTable.GetString(-1023110302));
                 foreach (Match regex in matches)
                 {
-                    string s1 = regex.ToString();
-                    string s2 = regex.Groups[StringTable.GetString(-1023110337)].ToString();
-                    string s3 = regex.Groups[StringTable.GetString(-1023110353)].ToString();
+                    string matchText = regex.ToString();
+                    string columnName = regex.Groups[StringTable.GetString(-1023110337)].ToString();
+                    string fallbackText = regex.Groups[StringTable.GetString(-1023110353)].ToString();
                     string replaceValue = string.Empty;
-                    if (m_dtDataPreview.Columns.Contains(s2))
+                    if (m_dtDataPreview.Columns.Contains(columnName))
                     {
-                        replaceValue = m_dtDataPreview.Rows[0][s2].ToString();
+                        replaceValue = m_dtDataPreview.Rows[0][columnName].ToString();
                     }
                     if (replaceValue == string.Empty)
                     {
-                        replaceValue = s3;
+                        replaceValue = fallbackText;
                     }
-                    strDirtyData = strDirtyData.Replace(s1, replaceValue);
+                    strDirtyData = strDirtyData.Replace(matchText, replaceValue);
                 }
 
                 // The unsubscribe token gets a live link only while the first row is Unchanged.
@@ -614,14 +614,14 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
         this.Cursor = Cursors.WaitCursor;
         bool bSend = false;
         BrateVan.DorleLorDataSet.EmailLookupDataTable dtServerConfig;
-        SorcererTableAdapter sta = new SorcererTableAdapter();
+        SorcererTableAdapter settingsAdapter = new SorcererTableAdapter();
         try
         {
-            dtServerConfig = sta.GetData();
+            dtServerConfig = settingsAdapter.GetData();
         }
         finally
         {
-            sta.Dispose();
+            settingsAdapter.Dispose();
         }
 
         // SMTPConfigGlobal chooses between global row 0 and the list's own settings. When the
@@ -699,9 +699,9 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
                 ArrayList arrayATTS = AppUtilities.ExtractLinks(ref strHTMLMsgBody);
                 foreach (string[] sAttachment in arrayATTS)
                 {
-                    Attachment att = oMail.AddAttachment(sAttachment[0]);
-                    att.ContentID = sAttachment[1];
-                    att.Name = sAttachment[1];
+                    Attachment attachment = oMail.AddAttachment(sAttachment[0]);
+                    attachment.ContentID = sAttachment[1];
+                    attachment.Name = sAttachment[1];
                 }
                 oMail.HtmlBody = strHTMLMsgBody;
             }
@@ -730,8 +730,8 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
                 ArrayList arrayATTS = AppUtilities.ExtractLinks(ref strHTMLMsgBody);
                 foreach (string[] sAttachment in arrayATTS)
                 {
-                    Attachment att = oMail.AddAttachment(sAttachment[0]);
-                    att.ContentID = sAttachment[1];
+                    Attachment attachment = oMail.AddAttachment(sAttachment[0]);
+                    attachment.ContentID = sAttachment[1];
                 }
                 oMail.HtmlBody = strHTMLMsgBody;
             }
@@ -858,17 +858,17 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
             dlgTemplateName.NameTextBox.Text = m_strTemplateName;
             if (dlgTemplateName.ShowDialog() == DialogResult.OK)
             {
-                using (TemplateService tsta = new TemplateService())
+                using (TemplateService templatesAdapter = new TemplateService())
                 {
                     int MyNewIdForTemplate = 0;
 
-                    BrateVan.DorleLorDataSet.UserTemplatesDataTable myDataTable = tsta.GetDataByTemplateName(dlgTemplateName.NameTextBox.Text, GetCampaignId());
+                    BrateVan.DorleLorDataSet.UserTemplatesDataTable myDataTable = templatesAdapter.GetDataByTemplateName(dlgTemplateName.NameTextBox.Text, GetCampaignId());
                     // A template with the same name and campaign is overwritten in place;
                     // otherwise a new row is inserted. Either way, a result above 0 counts as
                     // saved.
                     if (myDataTable.RecordCount() == 0)
                     {
-                        MyNewIdForTemplate = tsta.Insert(dlgTemplateName.NameTextBox.Text, GetCampaignId(), rtfTextBodyDesigner.Text, rtfHtmlBodyDesigner.Text, StringTable.GetString(-1023094578), DateTime.Now, dlgTemplateName.NotesTextBox.Text);
+                        MyNewIdForTemplate = templatesAdapter.Insert(dlgTemplateName.NameTextBox.Text, GetCampaignId(), rtfTextBodyDesigner.Text, rtfHtmlBodyDesigner.Text, StringTable.GetString(-1023094578), DateTime.Now, dlgTemplateName.NotesTextBox.Text);
                     }
                     else
                     {
@@ -877,7 +877,7 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
                         myDataTable.GetRow(0).TemplateName = dlgTemplateName.NameTextBox.Text;
                         myDataTable.GetRow(0).TextBody = rtfTextBodyDesigner.Text;
                         myDataTable.GetRow(0).HtmlBody = rtfHtmlBodyDesigner.Text;
-                        MyNewIdForTemplate = tsta.Update(myDataTable);
+                        MyNewIdForTemplate = templatesAdapter.Update(myDataTable);
                     }
                     if (MyNewIdForTemplate > 0)
                     {
@@ -1091,16 +1091,16 @@ public sealed partial class CampaignComposer : System.Windows.Forms.UserControl
 
     private void btnEditFilter_Click(object sender, EventArgs e)
     {
-        using (CampaignCreator ls = new CampaignCreator())
+        using (CampaignCreator listsAdapter = new CampaignCreator())
         {
-            BrateVan.DorleLorDataSet.ListsDataTable eDT = new BrateVan.DorleLorDataSet.ListsDataTable();
-            ls.FillByAmount(eDT, Convert.ToDecimal(m_ListRecordID));
+            BrateVan.DorleLorDataSet.ListsDataTable lists = new BrateVan.DorleLorDataSet.ListsDataTable();
+            listsAdapter.FillByAmount(lists, Convert.ToDecimal(m_ListRecordID));
             // The dialog opens only if the campaign row exists, and the filter text is copied back
             // only on OK.
-            if (eDT.RecordCount() > 0)
+            if (lists.RecordCount() > 0)
             {
                 int iTemplateRecordID = m_ListRecordID;
-                FilterEditorDialog dlgFilterEdit = new FilterEditorDialog(eDT.GetRow(0), iTemplateRecordID);
+                FilterEditorDialog dlgFilterEdit = new FilterEditorDialog(lists.GetRow(0), iTemplateRecordID);
                 dlgFilterEdit.FilterTextBox.Text = txtFilter.Text;
                 if (dlgFilterEdit.ShowDialog() == DialogResult.OK)
                 {
