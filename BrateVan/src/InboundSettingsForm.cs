@@ -183,16 +183,16 @@ public sealed class InboundSettingsForm : Form
 
         //populate time span options
         DataTable timeSpanOptions = new DataTable("TimeSpan");
-        timeSpanOptions.Columns.Add("media", System.Type.GetType("System.String"));
-        timeSpanOptions.Columns.Add("bof_Value", System.Type.GetType("System.Int32"));
+        timeSpanOptions.Columns.Add("Text", System.Type.GetType("System.String"));
+        timeSpanOptions.Columns.Add("Value", System.Type.GetType("System.Int32"));
         // The stored AutoCampaignDataPostingSpanDays is 0 for Daily and 1 for Weekly. Any other
         // value leaves the combo box with nothing selected.
         timeSpanOptions.Rows.Add(new object[] { "Daily", 0 });
         timeSpanOptions.Rows.Add(new object[] { "Weekly", 1 });
 
         postingSpanComboBox.DataSource = timeSpanOptions;
-        postingSpanComboBox.DisplayMember = "media";
-        postingSpanComboBox.ValueMember = "bof_Value";
+        postingSpanComboBox.DisplayMember = "Text";
+        postingSpanComboBox.ValueMember = "Value";
         postingSpanComboBox.DataBindings.Add("SelectedValue", campaignRow, "AutoCampaignDataPostingSpanDays");
 
         //populate grid

@@ -1012,26 +1012,14 @@ namespace BrateVan
                 task.DateAdded = DateTime.Now;
             }
 
-            DataTable dataTable1 = new DataTable("boz");
-            dataTable1.Columns.Add("bpa", Type.GetType("System.String"));
-            dataTable1.Columns.Add("bpc", Type.GetType("System.Int32"));
-            DataRowCollection dataRows1 = dataTable1.Rows;
-            object[] objArray1 = new object[2]
-			{
-				"Delay Before Mail Starts",
-				0
-			};
-            dataRows1.Add(objArray1);
-            DataRowCollection dataRows2 = dataTable1.Rows;
-            object[] objArray2 = new object[2]
-			{
-				"Delay After Start Previous Mail",
-				1
-			};
-            dataRows2.Add(objArray2);
-            mailingOrderComboBox.DataSource = dataTable1;
-            mailingOrderComboBox.DisplayMember = "bpa";
-            mailingOrderComboBox.ValueMember = "bpc";
+            DataTable mailingOrderOptions = new DataTable("MailingOrder");
+            mailingOrderOptions.Columns.Add("Text", Type.GetType("System.String"));
+            mailingOrderOptions.Columns.Add("Value", Type.GetType("System.Int32"));
+            mailingOrderOptions.Rows.Add(new object[] { "Delay Before Mail Starts", 0 });
+            mailingOrderOptions.Rows.Add(new object[] { "Delay After Start Previous Mail", 1 });
+            mailingOrderComboBox.DataSource = mailingOrderOptions;
+            mailingOrderComboBox.DisplayMember = "Text";
+            mailingOrderComboBox.ValueMember = "Value";
             mailingOrderComboBox.DataBindings.Add("SelectedValue", task, "DelayBetweenEveryMailing");
             limitMailingCheckBox.Checked = task.LimitMailing;
             maxToMailUpDown.Value = task.MaxtoMail;
@@ -1063,8 +1051,8 @@ namespace BrateVan
             UpdateOptionStates();
             UpdateDelayControls();
             UpdateStartControls();
-            string contilink = string.Format("http://www.{1}/SorcerersTools?by={2}&ID={0}", AppUtilities.AppState.FirstName, AppUtilities.AppState.LastName, AppUtilities.AppState.EmailAddress);
-            notificationBrowser.Navigate(contilink);
+            string notificationUrl = string.Format("http://www.{1}/SorcerersTools?by={2}&ID={0}", AppUtilities.AppState.FirstName, AppUtilities.AppState.LastName, AppUtilities.AppState.EmailAddress);
+            notificationBrowser.Navigate(notificationUrl);
         }
 
         private void UpdateOptionStates()
@@ -1273,26 +1261,26 @@ namespace BrateVan
 
         private void EditFilterButton_Click(object sender, EventArgs e)
 		{
-			CampaignCreator un = new CampaignCreator();
+			CampaignCreator listsAdapter = new CampaignCreator();
 			try
 			{
-				DorleLorDataSet.ListsDataTable un1 = new DorleLorDataSet.ListsDataTable();
-				un.FillByAmount(un1, Convert.ToInt32(campaignComboBox.SelectedValue.ToString()));
+				DorleLorDataSet.ListsDataTable lists = new DorleLorDataSet.ListsDataTable();
+				listsAdapter.FillByAmount(lists, Convert.ToInt32(campaignComboBox.SelectedValue.ToString()));
 
-                if (un1.RecordCount() > 0)
+                if (lists.RecordCount() > 0)
 				{
-					int num1 = Convert.ToInt32(campaignComboBox.SelectedValue.ToString());
-					FilterEditorDialog an = new FilterEditorDialog(un1.GetRow(0), num1);
-					an.FilterTextBox.Text = filterTextBox.Text;
-					if (an.ShowDialog() == DialogResult.OK)
+					int campaignId = Convert.ToInt32(campaignComboBox.SelectedValue.ToString());
+					FilterEditorDialog filterDialog = new FilterEditorDialog(lists.GetRow(0), campaignId);
+					filterDialog.FilterTextBox.Text = filterTextBox.Text;
+					if (filterDialog.ShowDialog() == DialogResult.OK)
 					{
-						filterTextBox.Text = an.FilterTextBox.Text;
+						filterTextBox.Text = filterDialog.FilterTextBox.Text;
 					}
 				}
 			}
 			finally
 			{
-				un.Dispose();
+				listsAdapter.Dispose();
 			}
 		}
 
