@@ -64,8 +64,8 @@ static class StartupProgram
         // product version of the executable.
         if (ApplicationDeployment.IsNetworkDeployed)
         {
-            ApplicationDeployment ad = ApplicationDeployment.CurrentDeployment;
-            Version version = ad.CurrentVersion;
+            ApplicationDeployment deployment = ApplicationDeployment.CurrentDeployment;
+            Version version = deployment.CurrentVersion;
             versionText = string.Format("Version={0}.{1}.{2}.{3}",
                 version.Major, version.Minor, version.Build, version.Revision);
         }
@@ -209,13 +209,13 @@ static class StartupProgram
                 //code to connect to remote DB
                 if (File.Exists(Path.Combine(localDBFolderPath, "remotedb.txt")))
                 {
-                    StreamReader sr = File.OpenText(Path.Combine(localDBFolderPath, "remotedb.txt"));
-                    string t = sr.ReadLine();
-                    sr.Close();
-                    if (!string.IsNullOrEmpty(t))
+                    StreamReader reader = File.OpenText(Path.Combine(localDBFolderPath, "remotedb.txt"));
+                    string remoteConnectionString = reader.ReadLine();
+                    reader.Close();
+                    if (!string.IsNullOrEmpty(remoteConnectionString))
                     {
-                        Settings.Default.DorleLorConnectionString = t;
-                        Settings.Default.DorleLorMainDBConnectionString = t;
+                        Settings.Default.DorleLorConnectionString = remoteConnectionString;
+                        Settings.Default.DorleLorMainDBConnectionString = remoteConnectionString;
                         Settings.Default.Save();
                         File.Delete(Path.Combine(localDBFolderPath, "remotedb.txt"));
                     }
