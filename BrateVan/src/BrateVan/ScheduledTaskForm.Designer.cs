@@ -275,7 +275,7 @@ namespace BrateVan
 			//
 			firstSundayRadioButton.AutoSize = true;
 			firstSundayRadioButton.Location = new System.Drawing.Point(26, 261);
-			firstSundayRadioButton.Name = "bxf";
+			firstSundayRadioButton.Name = "firstSundayRadioButton";
 			firstSundayRadioButton.Size = new System.Drawing.Size(276, 17);
 			firstSundayRadioButton.TabIndex = 10;
 			firstSundayRadioButton.TabStop = true;
@@ -289,7 +289,7 @@ namespace BrateVan
 			filterPanel.Controls.Add(filterTextBox);
 			filterPanel.Controls.Add(applyFilterCheckBox);
 			filterPanel.Location = new System.Drawing.Point(16, 294);
-			filterPanel.Name = "bxd";
+			filterPanel.Name = "filterPanel";
 			filterPanel.Size = new System.Drawing.Size(526, 68);
 			filterPanel.TabIndex = 9;
 			//
@@ -298,7 +298,7 @@ namespace BrateVan
 			editFilterButton.Image = ImageResources.GetEditImage();
 			editFilterButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			editFilterButton.Location = new System.Drawing.Point(442, 26);
-			editFilterButton.Name = "bxj";
+			editFilterButton.Name = "editFilterButton";
 			editFilterButton.Size = new System.Drawing.Size(80, 34);
 			editFilterButton.TabIndex = 2;
 			editFilterButton.Text = "    Edit";
@@ -309,7 +309,7 @@ namespace BrateVan
 			//
 			filterTextBox.Location = new System.Drawing.Point(10, 26);
 			filterTextBox.Multiline = true;
-			filterTextBox.Name = "bxi";
+			filterTextBox.Name = "filterTextBox";
 			filterTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			filterTextBox.Size = new System.Drawing.Size(426, 34);
 			filterTextBox.TabIndex = 1;
@@ -318,7 +318,7 @@ namespace BrateVan
 			//
 			applyFilterCheckBox.AutoSize = true;
 			applyFilterCheckBox.Location = new System.Drawing.Point(10, 3);
-			applyFilterCheckBox.Name = "bxh";
+			applyFilterCheckBox.Name = "applyFilterCheckBox";
 			applyFilterCheckBox.Size = new System.Drawing.Size(101, 17);
 			applyFilterCheckBox.TabIndex = 0;
 			applyFilterCheckBox.Text = "Enable Filter";
@@ -328,7 +328,7 @@ namespace BrateVan
 			// taskNameTextBox
 			//
 			taskNameTextBox.Location = new System.Drawing.Point(16, 107);
-			taskNameTextBox.Name = "bxg";
+			taskNameTextBox.Name = "taskNameTextBox";
 			taskNameTextBox.Size = new System.Drawing.Size(526, 20);
 			taskNameTextBox.TabIndex = 8;
 			//
@@ -337,7 +337,7 @@ namespace BrateVan
 			taskNameLabel.AutoSize = true;
 			taskNameLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			taskNameLabel.Location = new System.Drawing.Point(13, 82);
-			taskNameLabel.Name = "bvx";
+			taskNameLabel.Name = "taskNameLabel";
 			taskNameLabel.Size = new System.Drawing.Size(311, 13);
 			taskNameLabel.TabIndex = 7;
 			taskNameLabel.Text = "Name I Want to Give to this Campaign for Listing Purposes";
@@ -346,7 +346,7 @@ namespace BrateVan
 			//
 			monthlyRadioButton.AutoSize = true;
 			monthlyRadioButton.Location = new System.Drawing.Point(26, 227);
-			monthlyRadioButton.Name = "bwf";
+			monthlyRadioButton.Name = "monthlyRadioButton";
 			monthlyRadioButton.Size = new System.Drawing.Size(256, 17);
 			monthlyRadioButton.TabIndex = 5;
 			monthlyRadioButton.TabStop = true;
@@ -358,7 +358,7 @@ namespace BrateVan
 			//
 			dailyRadioButton.AutoSize = true;
 			dailyRadioButton.Location = new System.Drawing.Point(26, 244);
-			dailyRadioButton.Name = "bwi";
+			dailyRadioButton.Name = "dailyRadioButton";
 			dailyRadioButton.Size = new System.Drawing.Size(300, 17);
 			dailyRadioButton.TabIndex = 6;
 			dailyRadioButton.TabStop = true;
@@ -371,7 +371,7 @@ namespace BrateVan
 			recurringLabel.AutoSize = true;
 			recurringLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			recurringLabel.Location = new System.Drawing.Point(13, 211);
-			recurringLabel.Name = "bwh";
+			recurringLabel.Name = "recurringLabel";
 			recurringLabel.Size = new System.Drawing.Size(143, 13);
 			recurringLabel.TabIndex = 2;
 			recurringLabel.Text = "Recurring Every:  (Required!)";
@@ -383,7 +383,7 @@ namespace BrateVan
 			campaignComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			campaignComboBox.FormattingEnabled = true;
 			campaignComboBox.Location = new System.Drawing.Point(16, 182);
-			campaignComboBox.Name = "bww";
+			campaignComboBox.Name = "campaignComboBox";
 			campaignComboBox.Size = new System.Drawing.Size(526, 21);
 			campaignComboBox.TabIndex = 1;
 			campaignComboBox.ValueMember = "MailConfigID";
@@ -394,7 +394,7 @@ namespace BrateVan
 			campaignLabel.AutoSize = true;
 			campaignLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			campaignLabel.Location = new System.Drawing.Point(13, 158);
-			campaignLabel.Name = "bw";
+			campaignLabel.Name = "campaignLabel";
 			campaignLabel.Size = new System.Drawing.Size(278, 13);
 			campaignLabel.TabIndex = 0;
 			campaignLabel.Text = "Campaign to Schedule for Sending:  (Required!)";
@@ -425,7 +425,7 @@ namespace BrateVan
 			specificListPanel.Controls.Add(secondaryListLabel);
 			specificListPanel.Controls.Add(specificListCheckBox);
 			specificListPanel.Location = new System.Drawing.Point(13, 306);
-			specificListPanel.Name = "bwg";
+			specificListPanel.Name = "specificListPanel";
 			specificListPanel.Size = new System.Drawing.Size(526, 55);
 			specificListPanel.TabIndex = 64;
 			//
@@ -436,7 +436,7 @@ namespace BrateVan
 			secondaryListComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			secondaryListComboBox.FormattingEnabled = true;
 			secondaryListComboBox.Location = new System.Drawing.Point(157, 30);
-			secondaryListComboBox.Name = "bwh";
+			secondaryListComboBox.Name = "secondaryListComboBox";
 			secondaryListComboBox.Size = new System.Drawing.Size(304, 21);
 			secondaryListComboBox.TabIndex = 67;
 			secondaryListComboBox.ValueMember = "RecordID";
@@ -450,7 +450,7 @@ namespace BrateVan
 			//
 			secondaryListLabel.AutoSize = true;
 			secondaryListLabel.Location = new System.Drawing.Point(29, 31);
-			secondaryListLabel.Name = "bwi";
+			secondaryListLabel.Name = "secondaryListLabel";
 			secondaryListLabel.Size = new System.Drawing.Size(113, 13);
 			secondaryListLabel.TabIndex = 66;
 			secondaryListLabel.Text = "List to Start Campaign for:";
@@ -459,7 +459,7 @@ namespace BrateVan
 			//
 			specificListCheckBox.AutoSize = true;
 			specificListCheckBox.Location = new System.Drawing.Point(17, 3);
-			specificListCheckBox.Name = "bwj";
+			specificListCheckBox.Name = "specificListCheckBox";
 			specificListCheckBox.Size = new System.Drawing.Size(260, 17);
 			specificListCheckBox.TabIndex = 65;
 			specificListCheckBox.Text = "Specific List";
@@ -470,7 +470,7 @@ namespace BrateVan
 			//
 			spamSafeCheckBox.AutoSize = true;
 			spamSafeCheckBox.Location = new System.Drawing.Point(330, 213);
-			spamSafeCheckBox.Name = "bwo";
+			spamSafeCheckBox.Name = "spamSafeCheckBox";
 			spamSafeCheckBox.Size = new System.Drawing.Size(134, 17);
 			spamSafeCheckBox.TabIndex = 63;
 			spamSafeCheckBox.Text = "Uncheck!";
@@ -482,7 +482,7 @@ namespace BrateVan
 			startModePanel.Controls.Add(startNowRadioButton);
 			startModePanel.Controls.Add(scheduledStartRadioButton);
 			startModePanel.Location = new System.Drawing.Point(16, 114);
-			startModePanel.Name = "bvi";
+			startModePanel.Name = "startModePanel";
 			startModePanel.Size = new System.Drawing.Size(526, 63);
 			startModePanel.TabIndex = 61;
 			//
@@ -490,7 +490,7 @@ namespace BrateVan
 			//
 			startNowRadioButton.AutoSize = true;
 			startNowRadioButton.Location = new System.Drawing.Point(14, 12);
-			startNowRadioButton.Name = "bwf";
+			startNowRadioButton.Name = "startNowRadioButton";
 			startNowRadioButton.Size = new System.Drawing.Size(158, 17);
 			startNowRadioButton.TabIndex = 58;
 			startNowRadioButton.TabStop = true;
@@ -502,7 +502,7 @@ namespace BrateVan
 			//
 			scheduledStartRadioButton.AutoSize = true;
 			scheduledStartRadioButton.Location = new System.Drawing.Point(14, 34);
-			scheduledStartRadioButton.Name = "bwh";
+			scheduledStartRadioButton.Name = "scheduledStartRadioButton";
 			scheduledStartRadioButton.Size = new System.Drawing.Size(189, 17);
 			scheduledStartRadioButton.TabIndex = 60;
 			scheduledStartRadioButton.TabStop = true;
@@ -515,7 +515,7 @@ namespace BrateVan
 			startTimePicker.DropDownAlign = System.Windows.Forms.LeftRightAlignment.Right;
 			startTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Time;
 			startTimePicker.Location = new System.Drawing.Point(370, 182);
-			startTimePicker.Name = "bwi";
+			startTimePicker.Name = "startTimePicker";
 			startTimePicker.ShowUpDown = true;
 			startTimePicker.Size = new System.Drawing.Size(103, 20);
 			startTimePicker.TabIndex = 55;
@@ -523,7 +523,7 @@ namespace BrateVan
 			// startDatePicker
 			//
 			startDatePicker.Location = new System.Drawing.Point(131, 181);
-			startDatePicker.Name = "bvy";
+			startDatePicker.Name = "startDatePicker";
 			startDatePicker.Size = new System.Drawing.Size(213, 20);
 			startDatePicker.TabIndex = 54;
 			//
@@ -531,7 +531,7 @@ namespace BrateVan
 			//
 			pieceBreakLabel.AutoSize = true;
 			pieceBreakLabel.Location = new System.Drawing.Point(26, 185);
-			pieceBreakLabel.Name = "bwa";
+			pieceBreakLabel.Name = "pieceBreakLabel";
 			pieceBreakLabel.Size = new System.Drawing.Size(83, 13);
 			pieceBreakLabel.TabIndex = 57;
 			pieceBreakLabel.Text = "Piece Break:";
@@ -540,7 +540,7 @@ namespace BrateVan
 			//
 			minutesLabel.AutoSize = true;
 			minutesLabel.Location = new System.Drawing.Point(26, 213);
-			minutesLabel.Name = "bwn";
+			minutesLabel.Name = "minutesLabel";
 			minutesLabel.Size = new System.Drawing.Size(87, 13);
 			minutesLabel.TabIndex = 56;
 			minutesLabel.Text = "Minutes ⊆";
@@ -556,7 +556,7 @@ namespace BrateVan
 									"Days",
 									"Weeks"});
 			delayIntervalComboBox.Location = new System.Drawing.Point(204, 101);
-			delayIntervalComboBox.Name = "bwr";
+			delayIntervalComboBox.Name = "delayIntervalComboBox";
 			delayIntervalComboBox.Size = new System.Drawing.Size(85, 21);
 			delayIntervalComboBox.TabIndex = 53;
 			//
@@ -569,7 +569,7 @@ namespace BrateVan
 									0,
 									0,
 									0});
-			delayPeriodUpDown.Name = "bws";
+			delayPeriodUpDown.Name = "delayPeriodUpDown";
 			delayPeriodUpDown.Size = new System.Drawing.Size(57, 20);
 			delayPeriodUpDown.TabIndex = 52;
 			delayPeriodUpDown.Value = new decimal(new int[] {
@@ -583,7 +583,7 @@ namespace BrateVan
 			startWhenLabel.AutoSize = true;
 			startWhenLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			startWhenLabel.Location = new System.Drawing.Point(13, 90);
-			startWhenLabel.Name = "bv";
+			startWhenLabel.Name = "startWhenLabel";
 			startWhenLabel.Size = new System.Drawing.Size(105, 13);
 			startWhenLabel.TabIndex = 6;
 			startWhenLabel.Text = "Select When to Start";
@@ -598,7 +598,7 @@ namespace BrateVan
 			advancedPanel.Controls.Add(maxToMailUpDown);
 			advancedPanel.Controls.Add(limitMailingCheckBox);
 			advancedPanel.Location = new System.Drawing.Point(16, 236);
-			advancedPanel.Name = "bxa";
+			advancedPanel.Name = "advancedPanel";
 			advancedPanel.Size = new System.Drawing.Size(539, 67);
 			advancedPanel.TabIndex = 62;
 			//
@@ -606,7 +606,7 @@ namespace BrateVan
 			//
 			pauseLabel.AutoSize = true;
 			pauseLabel.Location = new System.Drawing.Point(300, 49);
-			pauseLabel.Name = "bxb";
+			pauseLabel.Name = "pauseLabel";
 			pauseLabel.Size = new System.Drawing.Size(203, 13);
 			pauseLabel.TabIndex = 71;
 			pauseLabel.Text = "Milliseconds to Pause After Send:";
@@ -620,7 +620,7 @@ namespace BrateVan
 									0,
 									0,
 									0});
-			pauseUpDown.Name = "bxc";
+			pauseUpDown.Name = "pauseUpDown";
 			pauseUpDown.Size = new System.Drawing.Size(94, 20);
 			pauseUpDown.TabIndex = 70;
 			pauseUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -635,7 +635,7 @@ namespace BrateVan
 			//
 			pauseEveryLabel.AutoSize = true;
 			pauseEveryLabel.Location = new System.Drawing.Point(64, 49);
-			pauseEveryLabel.Name = "bxk";
+			pauseEveryLabel.Name = "pauseEveryLabel";
 			pauseEveryLabel.Size = new System.Drawing.Size(138, 13);
 			pauseEveryLabel.TabIndex = 69;
 			pauseEveryLabel.Text = "Pause After Every # Pieces:";
@@ -645,7 +645,7 @@ namespace BrateVan
 			advancedLabel.AutoSize = true;
 			advancedLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			advancedLabel.Location = new System.Drawing.Point(10, 9);
-			advancedLabel.Name = "bxh";
+			advancedLabel.Name = "advancedLabel";
 			advancedLabel.Size = new System.Drawing.Size(127, 13);
 			advancedLabel.TabIndex = 68;
 			advancedLabel.Text = "Advanced Send Settings";
@@ -654,7 +654,7 @@ namespace BrateVan
 			//
 			maxToMailLabel.AutoSize = true;
 			maxToMailLabel.Location = new System.Drawing.Point(300, 27);
-			maxToMailLabel.Name = "bwl";
+			maxToMailLabel.Name = "maxToMailLabel";
 			maxToMailLabel.Size = new System.Drawing.Size(153, 13);
 			maxToMailLabel.TabIndex = 67;
 			maxToMailLabel.Text = "Maximum Emails to Send at Once:";
@@ -673,7 +673,7 @@ namespace BrateVan
 									0,
 									0,
 									0});
-			maxToMailUpDown.Name = "bwp";
+			maxToMailUpDown.Name = "maxToMailUpDown";
 			maxToMailUpDown.Size = new System.Drawing.Size(94, 20);
 			maxToMailUpDown.TabIndex = 66;
 			maxToMailUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -688,7 +688,7 @@ namespace BrateVan
 			//
 			limitMailingCheckBox.AutoSize = true;
 			limitMailingCheckBox.Location = new System.Drawing.Point(14, 27);
-			limitMailingCheckBox.Name = "bwq";
+			limitMailingCheckBox.Name = "limitMailingCheckBox";
 			limitMailingCheckBox.Size = new System.Drawing.Size(188, 17);
 			limitMailingCheckBox.TabIndex = 65;
 			limitMailingCheckBox.Text = "Limit Maximum Mailed Per Batch";
@@ -714,7 +714,7 @@ namespace BrateVan
 			excludeSecondaryCheckBox.AutoSize = true;
 			excludeSecondaryCheckBox.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			excludeSecondaryCheckBox.Location = new System.Drawing.Point(13, 86);
-			excludeSecondaryCheckBox.Name = "bwz";
+			excludeSecondaryCheckBox.Name = "excludeSecondaryCheckBox";
 			excludeSecondaryCheckBox.Size = new System.Drawing.Size(350, 17);
 			excludeSecondaryCheckBox.TabIndex = 63;
 			excludeSecondaryCheckBox.Text = "Exclude Secondary List\'s records when sending this campaign.";
@@ -726,7 +726,7 @@ namespace BrateVan
 			exclusionNoteLabel.AutoSize = true;
 			exclusionNoteLabel.BackColor = System.Drawing.Color.Transparent;
 			exclusionNoteLabel.Location = new System.Drawing.Point(10, 234);
-			exclusionNoteLabel.Name = "ccc";
+			exclusionNoteLabel.Name = "exclusionNoteLabel";
 			exclusionNoteLabel.Size = new System.Drawing.Size(524, 13);
 			exclusionNoteLabel.TabIndex = 62;
 			exclusionNoteLabel.Text = "DorleLor  can ignore what is selected below as a possible E-mail address fiel" +
@@ -737,7 +737,7 @@ namespace BrateVan
 			excludedEmailsLabel.AutoSize = true;
 			excludedEmailsLabel.BackColor = System.Drawing.Color.Transparent;
 			excludedEmailsLabel.Location = new System.Drawing.Point(13, 129);
-			excludedEmailsLabel.Name = "ddd";
+			excludedEmailsLabel.Name = "excludedEmailsLabel";
 			excludedEmailsLabel.Size = new System.Drawing.Size(443, 13);
 			excludedEmailsLabel.TabIndex = 61;
 			excludedEmailsLabel.Text = "The following emails will be excluded from the emailing; one per line, no delimit" +
@@ -780,7 +780,7 @@ namespace BrateVan
 			// emailCharacterTextBox
 			//
 			emailCharacterTextBox.Location = new System.Drawing.Point(259, 111);
-			emailCharacterTextBox.Name = "bud";
+			emailCharacterTextBox.Name = "emailCharacterTextBox";
 			emailCharacterTextBox.Size = new System.Drawing.Size(274, 20);
 			emailCharacterTextBox.TabIndex = 47;
 			//
@@ -788,7 +788,7 @@ namespace BrateVan
 			//
 			emailCharacterLabel.AutoSize = true;
 			emailCharacterLabel.Location = new System.Drawing.Point(57, 111);
-			emailCharacterLabel.Name = "bue";
+			emailCharacterLabel.Name = "emailCharacterLabel";
 			emailCharacterLabel.Size = new System.Drawing.Size(182, 13);
 			emailCharacterLabel.TabIndex = 46;
 			emailCharacterLabel.Text = "Default Email Address Delimiter Character:";
@@ -796,7 +796,7 @@ namespace BrateVan
 			// nameCharacterTextBox
 			//
 			nameCharacterTextBox.Location = new System.Drawing.Point(259, 86);
-			nameCharacterTextBox.Name = "buf";
+			nameCharacterTextBox.Name = "nameCharacterTextBox";
 			nameCharacterTextBox.Size = new System.Drawing.Size(274, 20);
 			nameCharacterTextBox.TabIndex = 45;
 			//
@@ -804,7 +804,7 @@ namespace BrateVan
 			//
 			nameCharacterLabel.AutoSize = true;
 			nameCharacterLabel.Location = new System.Drawing.Point(50, 86);
-			nameCharacterLabel.Name = "cbu";
+			nameCharacterLabel.Name = "nameCharacterLabel";
 			nameCharacterLabel.Size = new System.Drawing.Size(188, 13);
 			nameCharacterLabel.TabIndex = 44;
 			nameCharacterLabel.Text = "Default Full Name Presentation Character:";
@@ -812,7 +812,7 @@ namespace BrateVan
 			// middleNameTextBox
 			//
 			middleNameTextBox.Location = new System.Drawing.Point(259, 137);
-			middleNameTextBox.Name = "bub";
+			middleNameTextBox.Name = "middleNameTextBox";
 			middleNameTextBox.Size = new System.Drawing.Size(274, 20);
 			middleNameTextBox.TabIndex = 43;
 			//
@@ -820,7 +820,7 @@ namespace BrateVan
 			//
 			middleNameLabel.AutoSize = true;
 			middleNameLabel.Location = new System.Drawing.Point(15, 137);
-			middleNameLabel.Name = "buc";
+			middleNameLabel.Name = "middleNameLabel";
 			middleNameLabel.Size = new System.Drawing.Size(221, 13);
 			middleNameLabel.TabIndex = 42;
 			middleNameLabel.Text = "Secondary List and Multiple Email Addr. Format:";
@@ -830,7 +830,7 @@ namespace BrateVan
 			appendingLabel.AutoSize = true;
 			appendingLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			appendingLabel.Location = new System.Drawing.Point(15, 18);
-			appendingLabel.Name = "bxl";
+			appendingLabel.Name = "appendingLabel";
 			appendingLabel.Size = new System.Drawing.Size(114, 13);
 			appendingLabel.TabIndex = 41;
 			appendingLabel.Text = "Appending and Naming";
@@ -839,7 +839,7 @@ namespace BrateVan
 			//
 			breakAppendingCheckBox.AutoSize = true;
 			breakAppendingCheckBox.Location = new System.Drawing.Point(18, 53);
-			breakAppendingCheckBox.Name = "bxe";
+			breakAppendingCheckBox.Name = "breakAppendingCheckBox";
 			breakAppendingCheckBox.Size = new System.Drawing.Size(238, 17);
 			breakAppendingCheckBox.TabIndex = 40;
 			breakAppendingCheckBox.Text = "Use these values when appending names/emails";
@@ -851,7 +851,7 @@ namespace BrateVan
 			mailingOrderPanel.Controls.Add(mailingOrderComboBox);
 			mailingOrderPanel.Controls.Add(mailingOrderLabel);
 			mailingOrderPanel.Location = new System.Drawing.Point(3, 257);
-			mailingOrderPanel.Name = "bwq";
+			mailingOrderPanel.Name = "mailingOrderPanel";
 			mailingOrderPanel.Size = new System.Drawing.Size(548, 98);
 			mailingOrderPanel.TabIndex = 40;
 			//
@@ -861,7 +861,7 @@ namespace BrateVan
 			mailingOrderComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			mailingOrderComboBox.FormattingEnabled = true;
 			mailingOrderComboBox.Location = new System.Drawing.Point(259, 39);
-			mailingOrderComboBox.Name = "bwp";
+			mailingOrderComboBox.Name = "mailingOrderComboBox";
 			mailingOrderComboBox.Size = new System.Drawing.Size(129, 21);
 			mailingOrderComboBox.TabIndex = 36;
 			//
@@ -870,7 +870,7 @@ namespace BrateVan
 			mailingOrderLabel.AutoSize = true;
 			mailingOrderLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			mailingOrderLabel.Location = new System.Drawing.Point(10, 42);
-			mailingOrderLabel.Name = "bwo";
+			mailingOrderLabel.Name = "mailingOrderLabel";
 			mailingOrderLabel.Size = new System.Drawing.Size(229, 13);
 			mailingOrderLabel.TabIndex = 37;
 			mailingOrderLabel.Text = "Secondary List and Email Address Mailing Order";
@@ -914,7 +914,7 @@ namespace BrateVan
 			//
 			separatorPictureBox.BackColor = System.Drawing.Color.Gainsboro;
 			separatorPictureBox.Location = new System.Drawing.Point(6, 66);
-			separatorPictureBox.Name = "bxm";
+			separatorPictureBox.Name = "separatorPictureBox";
 			separatorPictureBox.Size = new System.Drawing.Size(572, 5);
 			separatorPictureBox.TabIndex = 16;
 			separatorPictureBox.TabStop = false;
@@ -923,7 +923,7 @@ namespace BrateVan
 			//
 			logoPictureBox.Image = ImageResources.GetBannerLogoImage();
             logoPictureBox.Location = new System.Drawing.Point(4, 5);
-			logoPictureBox.Name = "bxn";
+			logoPictureBox.Name = "logoPictureBox";
 			logoPictureBox.Size = new System.Drawing.Size(342, 57);
 			logoPictureBox.TabIndex = 15;
 			logoPictureBox.TabStop = false;
