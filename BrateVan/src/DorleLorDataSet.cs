@@ -1,5 +1,5 @@
 // The program's typed DataSet, written by hand in the style of the generated one that the sources lack,
-// holding only what the code uses. Names by hidden key (GUIDE "Hidden strings"): a table or column that a
+// holding only what the code uses. Names by hidden key: a table or column that a
 // BindingSource, a designer binding, a grid column or a lookup names by key carries that key's text as its
 // name; a typed property whose value the same key names reads that column (its database name, the
 // column's Caption, is the property's name). Columns read by plain names keep them.

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Exposes properties under second names: the hidden keys by which designer bindings name them
-/// (GUIDE "Hidden strings": the key's text joins the two sides of a binding; nothing is decoded).
+/// (the key's text joins the two sides of a binding; nothing is decoded).
 /// </summary>
 internal class KeyedDescriptionProvider : TypeDescriptionProvider {
     private readonly Dictionary<string, string> keys;
