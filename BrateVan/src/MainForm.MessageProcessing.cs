@@ -124,7 +124,7 @@ public sealed partial class MainForm : Form
 				}   // try
 				finally
 				{
-					((IDisposable)attachmentsAdapter).Dispose();
+					attachmentsAdapter.Dispose();
 				}
 
 				#region Native .NET Email Code
@@ -280,7 +280,7 @@ public sealed partial class MainForm : Form
 		}   // try
 		finally
 		{
-			((IDisposable)templateLoader).Dispose();
+			templateLoader.Dispose();
 		}
 
 		return _result;

@@ -269,10 +269,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 this.mailBindingSource.EndEdit();
                 this.dataRefresher.UpdateTable(this.dataSet.GetListsTable());
             } finally {
-                ((System.IDisposable)(command)).Dispose();
+                command.Dispose();
             }
         } finally {
-            ((System.IDisposable)(connection)).Dispose();
+            connection.Dispose();
         }
     }
     private void OnSchedulerTimerTick(object sender, System.EventArgs e) {
@@ -303,7 +303,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 }
             }
         } finally {
-            ((System.IDisposable)(adapter)).Dispose();
+            adapter.Dispose();
         }
         while (MainForm.runningTaskCount >= MainForm.maxTaskCount) {
             System.Threading.Thread.Sleep(500);
@@ -346,7 +346,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                 }
                 listsTable.Dispose();
             } finally {
-                ((System.IDisposable)(creator)).Dispose();
+                creator.Dispose();
             }
             if (listRow.ExternalDBList) {
                 oleDbConnection = new System.Data.OleDb.OleDbConnection(listRow.ExternalDBConnectionString);
@@ -492,7 +492,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                         postOleConnection.Open();
                         postAffected = postOleCommand.ExecuteNonQuery();
                     } finally {
-                        ((System.IDisposable)(postOleConnection)).Dispose();
+                        postOleConnection.Dispose();
                     }
                 } else {
                     System.Data.SqlClient.SqlConnection postConnection = new System.Data.SqlClient.SqlConnection();
@@ -504,7 +504,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
                         postAffected = postCommand.ExecuteNonQuery();
                     } finally {
                         if (postConnection != null) {
-                            ((System.IDisposable)(postConnection)).Dispose();
+                            postConnection.Dispose();
                         }
                     }
                 }
