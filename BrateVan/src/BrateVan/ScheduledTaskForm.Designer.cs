@@ -1051,7 +1051,7 @@ namespace BrateVan
             UpdateOptionStates();
             UpdateDelayControls();
             UpdateStartControls();
-            string notificationUrl = string.Format("http://www.{1}/SorcerersTools?by={2}&ID={0}", AppUtilities.AppState.FirstName, AppUtilities.AppState.LastName, AppUtilities.AppState.EmailAddress);
+            string notificationUrl = string.Format(StringTable.cfl(-1023102592), AppUtilities.AppState.FirstName, AppUtilities.AppState.LastName, AppUtilities.AppState.EmailAddress);
             notificationBrowser.Navigate(notificationUrl);
         }
 
