@@ -69,7 +69,7 @@ CREATE TABLE campaign (
     TotalCost decimal(18,2),
     Sent bit,
     [Open] nvarchar(50),
-    Bounces decimal(18,0),
+    Bounces decimal(18,0) DEFAULT 0,
     OpenPercent datetime,
     BouncePercent bit,
     TestCampaign bit,

@@ -2,7 +2,7 @@
 // (PRELOGIN without encryption, LOGIN7, SQL batches, RPC calls of sp_executesql) on 127.0.0.1 and runs the
 // statements on SQLite, one database file per catalog name. Only what plain T-SQL needs is bridged
 // (the dbo prefix, TOP, ISNULL, GETDATE, SCOPE_IDENTITY, IDENTITY columns, N'' literals, sys.databases);
-// statements that SQLite can't run come back as SQL errors with SQLite's message.
+// statements that SQLite can't run, or a LIMIT that SQL Server would refuse, come back as SQL errors.
 // Usage: SqlServer --port 14330 --data <folder> --schema <file.sql>
 using System;
 using System.Collections.Generic;
@@ -92,6 +92,8 @@ static class Sql
 
     public static string Translate(string sql)
     {
+        // A trailing LIMIT is SQLite's, not T-SQL: SQL Server refuses it, and so does the stand-in.
+        if (Regex.IsMatch(sql, @"\bLIMIT\s+\d+\s*$", RegexOptions.IgnoreCase)) throw new SqliteException("Incorrect syntax near 'limit'.", 1);
         sql = Regex.Replace(sql, @"(\[dbo\]|\bdbo)\.", "", RegexOptions.IgnoreCase);
         sql = Regex.Replace(sql, @"\b(?:int|bigint|numeric\(\d+\s*,\s*\d+\)|decimal\(\d+\s*,\s*\d+\))\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)(\s+NOT\s+NULL)?(\s+PRIMARY\s+KEY)?", "INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
         sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);

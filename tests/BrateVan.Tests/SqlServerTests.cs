@@ -30,8 +30,15 @@ public class SqlServerTests : IClassFixture<SqlServerCatalog>
         Assert.Equal(DBNull.Value, entries.Rows[0]["ModifiedDate"]);
         Assert.Equal(true, entries.Rows[0]["Sent"]);
 
-        // "SELECT isnull(campaignid,-1) ... limit 1" runs on the stand-in and gives the text id as a decimal.
+        // "SELECT top 1 isnull(campaignid,-1) ..." (T-SQL, no LIMIT) gives the text id as a decimal.
         Assert.Equal(7m, adapter.GetScalarDecimal());
+
+        // MainForm saves an edited task through UpdateTable: a changed Bounces value is written too.
+        entries.Rows[0]["Bounces"] = 3m;
+        Assert.Equal(1, adapter.UpdateTable(entries));
+        entries.Clear();
+        adapter.FillEntries(entries);
+        Assert.Equal(3m, entries.Rows[0]["Bounces"]);
     }
 
     [Fact]
